@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Common;
 
 using s = System.String;
-using a = Altetro.StringExtension;
+using a;
 
 namespace Altetro
 {

@@ -579,7 +579,8 @@ namespace Altetro
       VARCHAR,
       BLOB,
       TIMESTAMP,
-      BOOLEAN
+      BOOLEAN,
+      DECIMAL
     };
 
     public static string EnumDescriptiom(Enum EnumValue)
@@ -603,11 +604,13 @@ namespace Altetro
         Table.Columns.Add(new DataColumn(sImePolja));
         DataColumn Kolona = Table.Columns[i + cntPolja];
 
-        string imeDomene = Stupac[1].Trim();
+        string imeDomene = Stupac.Length > 1 ? Stupac[1].Trim() : sImePolja;
 
         string sTip = imeDomene;
         if (Domain.ContainsKey(imeDomene))
           sTip = Domain[imeDomene];
+        else if (Stupac.Length == 1)
+          continue;   // a bare name outside Domain stays a text column
 
         string sLen = "", tip = sTip;
         int poz = sTip.IndexOf(" ");
@@ -626,7 +629,7 @@ namespace Altetro
         {
           string rezult = sTip.Substring(poz + 8).Replace("'", "");
           poz = rezult.IndexOf(" ");
-          sDefault = rezult.Substring(0, poz); ;
+          sDefault = poz > -1 ? rezult.Substring(0, poz) : rezult;
         }
         myFieldType FieldType = (myFieldType)Enum.Parse(typeof(myFieldType), tip);
         
@@ -643,6 +646,7 @@ namespace Altetro
             Kolona.MaxLength = -1;            
             Kolona.DefaultValue = DateTime.Now;
             break;
+          case myFieldType.DECIMAL:
           case myFieldType.DOUBLE:
             Kolona.DataType = typeof(double);
             Kolona.DefaultValue = 0;
