@@ -23,19 +23,20 @@ namespace DeleteDuplicateRow.Tests
       return d.FullName;
     }
 
+    // sql: statements for isql-fb, each ending in ';'
     public static string Create(string sql = "")
     {
       const string dir = "/tmp/altetro-tests";
       Directory.CreateDirectory(dir);
       Process.Start("chmod", "777 " + dir).WaitForExit();
       var path = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".fdb");
-      var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "db", "create-db.sh") + " " + path)
+      File.WriteAllText(path + ".sql", sql);
+      var p = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "db", "create-db.sh") + " " + path + " " + path + ".sql")
         { UseShellExecute = false, RedirectStandardError = true });
       var err = p.StandardError.ReadToEnd();
       p.WaitForExit();
       Assert.True(p.ExitCode == 0, err);
       User.DataBase = path;
-      if (sql != "") Assert.NotEqual(0, Data.ExecuteCommand(sql));
       return path;
     }
   }

@@ -484,11 +484,14 @@ namespace Altetro
 
       User.DataBase = txt_DataBase.Text;
 
-      dvDataBase = TFdb.OnDiskTable();
+      TFdb.OnDiskTable();
+      dvDataBase = TFdb.Relations;
+      cmb_tablica.DataSource = null;
       cmb_tablica.Items.Clear();
+      if (dvDataBase == null) return;
       cmb_tablica.DataSource = dvDataBase;
       cmb_tablica.ValueMember = "RDB$RELATION_NAME";
-      cmb_tablica.DisplayMember = "Table";
+      cmb_tablica.DisplayMember = "RDB$RELATION_NAME";
       cmb_tablica.SelectedIndex = 0;
 
     }
@@ -496,9 +499,9 @@ namespace Altetro
     //BEL==========================================================================
     private void btn_Proces_Click(object sender, EventArgs e)
     {
-      string tablica_name = dvDataBase[cmb_tablica.SelectedIndex]["RDB$RELATION_NAME"].ToString();
+      string tablica_name = dvDataBase[cmb_tablica.SelectedIndex]["RDB$RELATION_NAME"].ToString().Trim();
 
-      string DAL_name = "Altetro.DAL." + tablica_name.Substring(0, 1) + tablica_name.Substring(1).ToLower();
+      string DAL_name = "T" + tablica_name.Substring(0, 1) + tablica_name.Substring(1).ToLower();
 
       DataTable tablica = null;
 
@@ -521,7 +524,7 @@ namespace Altetro
 
       for (int i = 0; i < tablica.Columns.Count; i++)
       {
-        gg.Append(" ,e." + tablica.Columns[i] + "=x." + tablica.Columns[i]);
+        if (tablica.Columns[i].ColumnName != "ID") gg.Append(" AND e." + tablica.Columns[i] + " IS NOT DISTINCT FROM x." + tablica.Columns[i]);
       }
 
       string ff = gg.ToString();
@@ -532,7 +535,7 @@ namespace Altetro
       gg.Append(@"(SELECT mim FROM (SELECT * FROM ");
       gg.Append(@"(SELECT x.ID as mim, min(e.ID) AS jim  FROM " + tablica_name + " e inner join " + tablica_name + " x ");
       gg.Append(@"ON e.ID <x.ID AND e.DATUM=x.DATUM" + ff);
-      gg.Append(@") group by 1) where jim=mim)");
+      gg.Append(@" group by 1)) where jim<mim)");
 
       int dele = Data.ExecuteCommand(gg.ToString());
 

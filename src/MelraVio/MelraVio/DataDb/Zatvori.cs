@@ -73,6 +73,7 @@ namespace Altetro
 	{
 		DataTable dt;
 		public static DataView Table;
+		public static DataView Relations;   // the tables of the database, from rdb$relations
 
 
 		public TFdb()
@@ -180,6 +181,7 @@ namespace Altetro
 			var x = new TFdb();
 
 			var cnn = new MyConn().Conn;
+			Relations = null;
 			try { cnn.Open(); }
 			catch { Javi.Poruka(2, @"Baza podataka "+User.DataBase+@"  je nedostupna."); return Table;}
 			cnn.Close();
@@ -190,7 +192,7 @@ namespace Altetro
 			
 			var dt = new DataTable();
 			da.Fill(dt);
-			var dv = new DataView(dt) { Sort="RDB$RELATION_NAME"};
+			var dv = Relations = new DataView(dt) { Sort="RDB$RELATION_NAME"};
 
 			for (var i = 0; i < Table.Count; i++)
 			{
