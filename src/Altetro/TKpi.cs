@@ -5,7 +5,7 @@ using System.Data;
 using System.Reflection;
 using FirebirdSql.Data.FirebirdClient;
 
-using Util;
+using static Util.Texts;
 
 #endregion
 
