@@ -116,6 +116,8 @@ CREATE TRIGGER GK_BI FOR GK ACTIVE BEFORE INSERT POSITION 0 AS
 BEGIN
   IF (NEW.ID IS NULL OR NEW.ID = 0) THEN
     NEW.ID = GEN_ID(GEN_GK_ID, 1);
+END^
+SET TERM ; ^
 
 -- issue6: KPI (TKpi); columns from the readable tail of TKpi's UPDATE text (tk_...), types from its parameters
 
