@@ -15,15 +15,15 @@ namespace Altetro
             Polje = new string[] { "DJELATNOST", "NAZIV" };
             Data.AddTableColumns(Table, Polje);
             SelectCmnd.CommandText = "select * from DJELATNOST";
-            InsertCmnd.CommandText = "insert into DJELATNOST (DJELATNOST, NAZIV) values (:DJELATNOST, :NAZIV)";
+            InsertCmnd.CommandText = "insert into DJELATNOST (DJELATNOST, NAZIV) values (@DJELATNOST, @NAZIV)";
             InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("DJELATNOST", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 4, ParameterDirection.Input, false, 0, 0, "DJELATNOST", DataRowVersion.Current, null));
             InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("NAZIV", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 170, ParameterDirection.Input, false, 0, 0, "NAZIV", DataRowVersion.Current, null));
-            UpdateCmnd.CommandText = "update DJELATNOST set DJELATNOST=:DJELATNOST, NAZIV=:NAZIV where DJELATNOST=:Original_DJELATNOST AND NAZIV=:Original_NAZIV";
+            UpdateCmnd.CommandText = "update DJELATNOST set DJELATNOST=@DJELATNOST, NAZIV=@NAZIV where DJELATNOST=@Original_DJELATNOST AND NAZIV=@Original_NAZIV";
             UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("DJELATNOST", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 4, ParameterDirection.Input, false, 0, 0, "DJELATNOST", DataRowVersion.Current, null));
             UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("NAZIV", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 170, ParameterDirection.Input, false, 0, 0, "NAZIV", DataRowVersion.Current, null));
             UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_DJELATNOST", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 4, ParameterDirection.Input, false, 0, 0, "DJELATNOST", DataRowVersion.Original, null));
             UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_NAZIV", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 170, ParameterDirection.Input, false, 0, 0, "NAZIV", DataRowVersion.Original, null));
-            DeleteCmnd.CommandText = "delete from DJELATNOST where DJELATNOST = :Original_DJELATNOST AND NAZIV = :Original_NAZIV";
+            DeleteCmnd.CommandText = "delete from DJELATNOST where DJELATNOST = @Original_DJELATNOST AND NAZIV = @Original_NAZIV";
             DeleteCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_DJELATNOST", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 4, ParameterDirection.Input, false, 0, 0, "DJELATNOST", DataRowVersion.Original, null));
             DeleteCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_NAZIV", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 170, ParameterDirection.Input, false, 0, 0, "NAZIV", DataRowVersion.Original, null));
             Dv = new DataView(Table);

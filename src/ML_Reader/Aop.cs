@@ -24,7 +24,7 @@ namespace Altetro
             };
 
             // Dodavanje kolona u tabelu
-            this.Data.AddTableColumns(Table, Polje);
+            Data.AddTableColumns(Table, Polje);
             // Setovanje atributa u tabeli
             // Definisanje primarnog kljuca u tabeli
             string[] PrimaryKey = { "ID", "ID_AOP", "GRUPA" };

@@ -33,7 +33,7 @@ namespace Altetro
             };
 
             // Dodavanje kolona u tabelu
-            this.Data.AddTableColumns(Table, Polje);
+            Data.AddTableColumns(Table, Polje);
             #endregion
             #region Metode za Select, Update, Insert i Delete
             // SELECT komanda

@@ -32,7 +32,7 @@ namespace Altetro
 			   InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("RBR", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, 0, 0, "RBR", System.Data.DataRowVersion.Current, null));
   			   }
 
-			   this.UpdateCmnd.CommandText = @"UPDATE KLASIFI  SET  VKLASIFI= @VKLASIFI,NAZIV= @NAZIV,RBR= @p_RBR Where RBR= @Original_RBR";
+			   this.UpdateCmnd.CommandText = @"UPDATE KLASIFI  SET  VKLASIFI= @VKLASIFI,NAZIV= @NAZIV,RBR= @RBR Where RBR= @Original_RBR";
    			   {
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("VKLASIFI", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 8, System.Data.ParameterDirection.Input, false, 0, 0, "VKLASIFI", System.Data.DataRowVersion.Current, null));
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("NAZIV", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 80, System.Data.ParameterDirection.Input, false, 0, 0, "NAZIV", System.Data.DataRowVersion.Current, null));
@@ -81,10 +81,12 @@ namespace Altetro
 			   InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("FOTO", FirebirdSql.Data.FirebirdClient.FbDbType.Date, 8, System.Data.ParameterDirection.Input, false, 0, 0, "FOTO", System.Data.DataRowVersion.Current, null));
 			   InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("RADNIK", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "RADNIK", System.Data.DataRowVersion.Current, null));
 			   InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("APOTREBA", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 100, System.Data.ParameterDirection.Input, false, 0, 0, "APOTREBA", System.Data.DataRowVersion.Current, null));
+			   InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("VRSTASPOJA", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "VRSTASPOJA", System.Data.DataRowVersion.Current, null));
+			   InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("IDENTIFIC", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "IDENTIFIC", System.Data.DataRowVersion.Current, null));
 			   InsertCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, 0, 0, "ID", System.Data.DataRowVersion.Current, null));
   			   }
 
-			   this.UpdateCmnd.CommandText = @"UPDATE PREBOJ  SET  MJESTO= @MJESTO,VRSTAZAZLJ= @VRSTAZAZLJ,CIJEV= @CIJEV,DULJINA= @DULJINA,BROJVARILA= @BROJVARILA,FOTO= @FOTO,RADNIK= @RADNIK,APOTREBA= @APOTREBA,VRSTASPOJA= @p_VRSTASPOJA,IDENTIFIC= @p_IDENTIFIC,ID= @p_ID Where MJESTO= @Original_MJESTO And VRSTAZAZLJ= @Original_VRSTAZAZLJ And CIJEV= @Original_CIJEV And DULJINA= @Original_DULJINA And (BROJVARILA= @Original_BROJVARILA Or @Original_BROJVARILA1 Is Null And BROJVARILA Is Null) And FOTO= @Original_FOTO And RADNIK= @Original_RADNIK And APOTREBA= @Original_APOTREBA And ID= @Original_ID";
+			   this.UpdateCmnd.CommandText = @"UPDATE PREBOJ  SET  MJESTO= @MJESTO,VRSTAZAZLJ= @VRSTAZAZLJ,CIJEV= @CIJEV,DULJINA= @DULJINA,BROJVARILA= @BROJVARILA,FOTO= @FOTO,RADNIK= @RADNIK,APOTREBA= @APOTREBA,VRSTASPOJA= @VRSTASPOJA,IDENTIFIC= @IDENTIFIC,ID= @ID Where ID= @Original_ID";
    			   {
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("MJESTO", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 5, System.Data.ParameterDirection.Input, false, 0, 0, "MJESTO", System.Data.DataRowVersion.Current, null));
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("VRSTAZAZLJ", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 3, System.Data.ParameterDirection.Input, false, 0, 0, "VRSTAZAZLJ", System.Data.DataRowVersion.Current, null));
@@ -94,6 +96,8 @@ namespace Altetro
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("FOTO", FirebirdSql.Data.FirebirdClient.FbDbType.Date, 8, System.Data.ParameterDirection.Input, false, 0, 0, "FOTO", System.Data.DataRowVersion.Current, null));
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("RADNIK", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "RADNIK", System.Data.DataRowVersion.Current, null));
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("APOTREBA", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 100, System.Data.ParameterDirection.Input, false, 0, 0, "APOTREBA", System.Data.DataRowVersion.Current, null));
+			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("VRSTASPOJA", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "VRSTASPOJA", System.Data.DataRowVersion.Current, null));
+			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("IDENTIFIC", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, 0, 0, "IDENTIFIC", System.Data.DataRowVersion.Current, null));
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, 0, 0, "ID", System.Data.DataRowVersion.Current, null));
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_MJESTO", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 5, System.Data.ParameterDirection.Input, false, 0, 0, "MJESTO", System.Data.DataRowVersion.Original, null));
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_VRSTAZAZLJ", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 3, System.Data.ParameterDirection.Input, false, 0, 0, "VRSTAZAZLJ", System.Data.DataRowVersion.Original, null));
@@ -106,7 +110,7 @@ namespace Altetro
 			   UpdateCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_ID", FirebirdSql.Data.FirebirdClient.FbDbType.Integer, 4, System.Data.ParameterDirection.Input, false, 0, 0, "ID", System.Data.DataRowVersion.Original, null));
   			   }
 
-			   this.DeleteCmnd.CommandText = @"delete from PREBOJ  Where MJESTO= @Original_MJESTO And VRSTAZAZLJ= @Original_VRSTAZAZLJ And CIJEV= @Original_CIJEV And DULJINA= @Original_DULJINA And (BROJVARILA= @Original_BROJVARILA Or @Original_BROJVARILA1 Is Null And BROJVARILA Is Null) And FOTO= @Original_FOTO And RADNIK= @Original_RADNIK And APOTREBA= @Original_APOTREBA And VRSTASPOJA= @Original_VRSTASPOJA And IDENTIFIC= @Original_IDENTIFIC And ID= @Original_ID";
+			   this.DeleteCmnd.CommandText = @"delete from PREBOJ  Where ID= @Original_ID";
 				{
 			   DeleteCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_MJESTO", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 5, System.Data.ParameterDirection.Input, false, 0, 0, "MJESTO", System.Data.DataRowVersion.Original, null));
 			   DeleteCmnd.Parameters.Add(new FirebirdSql.Data.FirebirdClient.FbParameter("Original_VRSTAZAZLJ", FirebirdSql.Data.FirebirdClient.FbDbType.Char, 3, System.Data.ParameterDirection.Input, false, 0, 0, "VRSTAZAZLJ", System.Data.DataRowVersion.Original, null));

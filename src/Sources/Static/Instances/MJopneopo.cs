@@ -18,7 +18,7 @@ namespace Altetro
 			Polje = new String[] {"ID",
 								  "NAZIV"};
 			Data.AddTableColumns(Table, Polje);
-			SelectCmnd.CommandText = "SELECT * FROM \"MJopneopo\" WHERE ((\"ID\" = @ID))";
+			SelectCmnd.CommandText = "SELECT * FROM \"MJopneopo\"";
 			InsertCmnd.CommandText = "INSERT INTO \"MJopneopo\" (\"ID\", \"NAZIV\") VALUES (@ID, @NAZIV)";
 			InsertCmnd.Parameters.Add(new FbParameter("ID",		FbDbType.VarChar, 2, ParameterDirection.Input, false, (byte) 0, (byte) 0, "ID", DataRowVersion.Current, null));
 			InsertCmnd.Parameters.Add(new FbParameter("NAZIV",	FbDbType.VarChar, 690, ParameterDirection.Input, false, (byte) 0, (byte) 0, "NAZIV", DataRowVersion.Current, null));

@@ -18,7 +18,7 @@ namespace Altetro
 			Polje = new String[] {"ID",
 								  "NAZIV"};
 			Data.AddTableColumns(Table, Polje);
-			SelectCmnd.CommandText = "SELECT * FROM \"MJopprim\" WHERE ((\"ID\" = @ID))";
+			SelectCmnd.CommandText = "SELECT * FROM \"MJopprim\"";
 			InsertCmnd.CommandText = "INSERT INTO \"MJopprim\" (\"ID\", \"NAZIV\") VALUES (@ID, @NAZIV)";
 			InsertCmnd.Parameters.Add(new FbParameter("ID",		FbDbType.VarChar, 4, ParameterDirection.Input, false, (byte) 0, (byte) 0, "ID", DataRowVersion.Current, null));
 			InsertCmnd.Parameters.Add(new FbParameter("NAZIV",	FbDbType.VarChar, 390, ParameterDirection.Input, false, (byte) 0, (byte) 0, "NAZIV", DataRowVersion.Current, null));
