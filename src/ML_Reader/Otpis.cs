@@ -18,9 +18,9 @@ namespace Altetro
             this.Polje = new String[] {
                 "ID",
                 "DATUM",
-                "DOKUMENT_PRIJAVE",
-                "ODLUKA",
-                "PREDLAGATELJ",
+                "DOKUMENT_PRIJAVE DATE",
+                "ODLUKA DOUBLE",
+                "PREDLAGATELJ DOUBLE",
                 "NAPOMENA",
             };
 
@@ -40,7 +40,7 @@ namespace Altetro
             this.InsertCmnd.Parameters.Add(new FbParameter("@DOKUMENT_PRIJAVE", FbDbType.Date, 8, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DOKUMENT_PRIJAVE", System.Data.DataRowVersion.Current, null));
             this.InsertCmnd.Parameters.Add(new FbParameter("@ODLUKA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "ODLUKA", System.Data.DataRowVersion.Current, null));
             this.InsertCmnd.Parameters.Add(new FbParameter("@PREDLAGATELJ", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "PREDLAGATELJ", System.Data.DataRowVersion.Current, null));
-            this.InsertCmnd.Parameters.Add(new FbParameter("@NAPOMENA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "NAPOMENA", System.Data.DataRowVersion.Current, null));
+            this.InsertCmnd.Parameters.Add(new FbParameter("@NAPOMENA", FbDbType.VarChar, 510, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NAPOMENA", System.Data.DataRowVersion.Current, null));
 
 
             // UPDATE komanda
@@ -51,13 +51,13 @@ namespace Altetro
             this.UpdateCmnd.Parameters.Add(new FbParameter("@DOKUMENT_PRIJAVE", FbDbType.Date, 8, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DOKUMENT_PRIJAVE", System.Data.DataRowVersion.Current, null));
             this.UpdateCmnd.Parameters.Add(new FbParameter("@ODLUKA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "ODLUKA", System.Data.DataRowVersion.Current, null));
             this.UpdateCmnd.Parameters.Add(new FbParameter("@PREDLAGATELJ", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "PREDLAGATELJ", System.Data.DataRowVersion.Current, null));
-            this.UpdateCmnd.Parameters.Add(new FbParameter("@NAPOMENA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "NAPOMENA", System.Data.DataRowVersion.Current, null));
+            this.UpdateCmnd.Parameters.Add(new FbParameter("@NAPOMENA", FbDbType.VarChar, 510, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NAPOMENA", System.Data.DataRowVersion.Current, null));
             this.UpdateCmnd.Parameters.Add(new FbParameter("@Original_ID", FbDbType.Char, 3, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null));
             this.UpdateCmnd.Parameters.Add(new FbParameter("@Original_DATUM", FbDbType.Date, 8, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DATUM", System.Data.DataRowVersion.Original, null));
             this.UpdateCmnd.Parameters.Add(new FbParameter("@Original_DOKUMENT_PRIJAVE", FbDbType.Date, 8, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DOKUMENT_PRIJAVE", System.Data.DataRowVersion.Original, null));
             this.UpdateCmnd.Parameters.Add(new FbParameter("@Original_ODLUKA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "ODLUKA", System.Data.DataRowVersion.Original, null));
             this.UpdateCmnd.Parameters.Add(new FbParameter("@Original_PREDLAGATELJ", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "PREDLAGATELJ", System.Data.DataRowVersion.Original, null));
-            this.UpdateCmnd.Parameters.Add(new FbParameter("@Original_NAPOMENA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "NAPOMENA", System.Data.DataRowVersion.Original, null));
+            this.UpdateCmnd.Parameters.Add(new FbParameter("@Original_NAPOMENA", FbDbType.VarChar, 510, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NAPOMENA", System.Data.DataRowVersion.Original, null));
 
             // DELETE komanda
             this.DeleteCmnd.CommandText = "DELETE FROM OTPIS WHERE ID=@Original_ID AND DATUM=@Original_DATUM AND DOKUMENT_PRIJAVE=@Original_DOKUMENT_PRIJAVE AND ODLUKA=@Original_ODLUKA AND PREDLAGATELJ=@Original_PREDLAGATELJ AND NAPOMENA=@Original_NAPOMENA";
@@ -67,7 +67,7 @@ namespace Altetro
             this.DeleteCmnd.Parameters.Add(new FbParameter("@Original_DOKUMENT_PRIJAVE", FbDbType.Date, 8, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DOKUMENT_PRIJAVE", System.Data.DataRowVersion.Original, null));
             this.DeleteCmnd.Parameters.Add(new FbParameter("@Original_ODLUKA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "ODLUKA", System.Data.DataRowVersion.Original, null));
             this.DeleteCmnd.Parameters.Add(new FbParameter("@Original_PREDLAGATELJ", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "PREDLAGATELJ", System.Data.DataRowVersion.Original, null));
-            this.DeleteCmnd.Parameters.Add(new FbParameter("@Original_NAPOMENA", FbDbType.Double, 8, ParameterDirection.Input, false, ((byte)(13)), ((byte)(2)), "NAPOMENA", System.Data.DataRowVersion.Original, null));
+            this.DeleteCmnd.Parameters.Add(new FbParameter("@Original_NAPOMENA", FbDbType.VarChar, 510, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NAPOMENA", System.Data.DataRowVersion.Original, null));
             #endregion
         }
     }

@@ -20,7 +20,7 @@ namespace Altetro
                 "ID",
                 
                 "LICNA_KARTA",
-                "OPSTINA",
+                "OPSTINA INTEGER",
                 "DATUM_IZDAVANJA",
                 
                 "CIPS",

@@ -25,7 +25,7 @@ namespace Altetro
             InsertCmnd.Parameters.Add(new FbParameter("NAZIV", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "NAZIV", System.Data.DataRowVersion.Current, null));
             InsertCmnd.Parameters.Add(new FbParameter("MJESTO", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "MJESTO", System.Data.DataRowVersion.Current, null));
             InsertCmnd.Parameters.Add(new FbParameter("PTT", FbDbType.Integer, 5, ParameterDirection.Input, false, 0, 0, "PTT", System.Data.DataRowVersion.Current, null));
-            InsertCmnd.Parameters.Add(new FbParameter("ADRESA", FbDbType.Integer, 2, ParameterDirection.Input, false, 0, 0, "ADRESA", System.Data.DataRowVersion.Current, null));
+            InsertCmnd.Parameters.Add(new FbParameter("ADRESA", FbDbType.VarChar, 255, ParameterDirection.Input, false, 0, 0, "ADRESA", System.Data.DataRowVersion.Current, null));
             InsertCmnd.Parameters.Add(new FbParameter("TISAK1F", FbDbType.VarChar, 11, ParameterDirection.Input, false, 0, 0, "TISAK1F", System.Data.DataRowVersion.Current, null));
             InsertCmnd.Parameters.Add(new FbParameter("TISAK2F", FbDbType.SmallInt, 4, ParameterDirection.Input, false, 0, 0, "TISAK2F", System.Data.DataRowVersion.Current, null));
             InsertCmnd.Parameters.Add(new FbParameter("IZVRSIOCRCU", FbDbType.Decimal, 8, ParameterDirection.Input, false, 13, 2, "IZVRSIOCRCU", System.Data.DataRowVersion.Current, null));
@@ -43,7 +43,7 @@ namespace Altetro
             UpdateCmnd.Parameters.Add(new FbParameter("NAZIV", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "NAZIV", System.Data.DataRowVersion.Current, null));
             UpdateCmnd.Parameters.Add(new FbParameter("MJESTO", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "MJESTO", System.Data.DataRowVersion.Current, null));
             UpdateCmnd.Parameters.Add(new FbParameter("PTT", FbDbType.Integer, 5, ParameterDirection.Input, false, 0, 0, "PTT", System.Data.DataRowVersion.Current, null));
-            UpdateCmnd.Parameters.Add(new FbParameter("ADRESA", FbDbType.Integer, 2, ParameterDirection.Input, false, 0, 0, "ADRESA", System.Data.DataRowVersion.Current, null));
+            UpdateCmnd.Parameters.Add(new FbParameter("ADRESA", FbDbType.VarChar, 255, ParameterDirection.Input, false, 0, 0, "ADRESA", System.Data.DataRowVersion.Current, null));
             UpdateCmnd.Parameters.Add(new FbParameter("TISAK1F", FbDbType.VarChar, 11, ParameterDirection.Input, false, 0, 0, "TISAK1F", System.Data.DataRowVersion.Current, null));
             UpdateCmnd.Parameters.Add(new FbParameter("TISAK2F", FbDbType.SmallInt, 4, ParameterDirection.Input, false, 0, 0, "TISAK2F", System.Data.DataRowVersion.Current, null));
             UpdateCmnd.Parameters.Add(new FbParameter("IZVRSIOCRCU", FbDbType.Decimal, 8, ParameterDirection.Input, false, 13, 2, "IZVRSIOCRCU", System.Data.DataRowVersion.Current, null));
@@ -60,7 +60,7 @@ namespace Altetro
             UpdateCmnd.Parameters.Add(new FbParameter("@oNAZIV", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "NAZIV", DataRowVersion.Original, null));
             UpdateCmnd.Parameters.Add(new FbParameter("@oMJESTO", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "MJESTO", DataRowVersion.Original, null));
             UpdateCmnd.Parameters.Add(new FbParameter("@oPTT", FbDbType.Integer, 5, ParameterDirection.Input, false, 0, 0, "PTT", DataRowVersion.Original, null));
-            UpdateCmnd.Parameters.Add(new FbParameter("@oADRESA", FbDbType.Integer, 2, ParameterDirection.Input, false, 0, 0, "ADRESA", DataRowVersion.Original, null));
+            UpdateCmnd.Parameters.Add(new FbParameter("@oADRESA", FbDbType.VarChar, 255, ParameterDirection.Input, false, 0, 0, "ADRESA", DataRowVersion.Original, null));
             UpdateCmnd.Parameters.Add(new FbParameter("@oTISAK1F", FbDbType.VarChar, 11, ParameterDirection.Input, false, 0, 0, "TISAK1F", DataRowVersion.Original, null));
             UpdateCmnd.Parameters.Add(new FbParameter("@oTISAK2F", FbDbType.SmallInt, 4, ParameterDirection.Input, false, 0, 0, "TISAK2F", DataRowVersion.Original, null));
             UpdateCmnd.Parameters.Add(new FbParameter("@oIZVRSIOCRCU", FbDbType.Decimal, 8, ParameterDirection.Input, false, 13, 2, "IZVRSIOCRCU", DataRowVersion.Original, null));
@@ -78,7 +78,7 @@ namespace Altetro
             DeleteCmnd.Parameters.Add(new FbParameter("@oNAZIV", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "NAZIV", DataRowVersion.Original, null));
             DeleteCmnd.Parameters.Add(new FbParameter("@oMJESTO", FbDbType.VarChar, 30, ParameterDirection.Input, false, 0, 0, "MJESTO", DataRowVersion.Original, null));
             DeleteCmnd.Parameters.Add(new FbParameter("@oPTT", FbDbType.Integer, 5, ParameterDirection.Input, false, 0, 0, "PTT", DataRowVersion.Original, null));
-            DeleteCmnd.Parameters.Add(new FbParameter("@oADRESA", FbDbType.Integer, 2, ParameterDirection.Input, false, 0, 0, "ADRESA", DataRowVersion.Original, null));
+            DeleteCmnd.Parameters.Add(new FbParameter("@oADRESA", FbDbType.VarChar, 255, ParameterDirection.Input, false, 0, 0, "ADRESA", DataRowVersion.Original, null));
             DeleteCmnd.Parameters.Add(new FbParameter("@oTISAK1F", FbDbType.VarChar, 11, ParameterDirection.Input, false, 0, 0, "TISAK1F", DataRowVersion.Original, null));
             DeleteCmnd.Parameters.Add(new FbParameter("@oTISAK2F", FbDbType.SmallInt, 4, ParameterDirection.Input, false, 0, 0, "TISAK2F", DataRowVersion.Original, null));
             DeleteCmnd.Parameters.Add(new FbParameter("@oIZVRSIOCRCU", FbDbType.Decimal, 8, ParameterDirection.Input, false, 13, 2, "IZVRSIOCRCU", DataRowVersion.Original, null));

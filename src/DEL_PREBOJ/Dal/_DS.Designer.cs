@@ -16,7 +16,7 @@ namespace Altetro
 		public TKlasifi()
 		{
 			   Table.TableName = "KLASIFI";
-			   Polje = new string[] {"VKLASIFI","NAZIV","RBR"};
+			   Polje = new string[] {"VKLASIFI","NAZIV","RBR INTEGER"};
 		//						    0		  1		 2
 
 			   // Dodaj polja u tabelu
@@ -62,7 +62,7 @@ namespace Altetro
 		public TPreboj()
 		{
 			   Table.TableName = "PREBOJ";
-			   Polje = new string[] {"MJESTO","VRSTAZAZLJ","CIJEV","DULJINA","BROJVARILA","FOTO","RADNIK","APOTREBA","VRSTASPOJA","IDENTIFIC","ID"};
+			   Polje = new string[] {"MJESTO","VRSTAZAZLJ","CIJEV","DULJINA DATE","BROJVARILA DOUBLE","FOTO DATE","RADNIK","APOTREBA","VRSTASPOJA","IDENTIFIC","ID"};
 		//						    0		  1			  2		 3		4			   5		6		 7		   8			  9			   10
 
 			   // Dodaj polja u tabelu
