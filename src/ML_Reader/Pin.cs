@@ -20,7 +20,7 @@ namespace Altetro
                 "ID",
                 
                 "LICNA_KARTA",
-                "OPSTINA",
+                "OPSTINA INTEGER",
                 "DATUM_IZDAVANJA",
                 
                 "CIPS",
@@ -33,7 +33,7 @@ namespace Altetro
             };
 
             // Dodavanje kolona u tabelu
-            this.Data.AddTableColumns(Table, Polje);
+            Data.AddTableColumns(Table, Polje);
             #endregion
             #region Metode za Select, Update, Insert i Delete
             // SELECT komanda
