@@ -57,13 +57,13 @@ namespace DeleteDuplicateRow.Tests
     [Fact]
     public void CodeListsLookUpKnownAndUnknownCodes()
     {
-      TestDb.Create("execute block as begin " +
+      TestDb.Create(
         "insert into BANKA values ('2402006', 'ESBCHR22', 'Erste banka'); " +
         "insert into DRZAVA values ('HR', 'Hrvatska', 'EUR'); " +
         "insert into JED values ('KOM', 'Komad', 'kom'); " +
         "insert into DJELATNOST values ('6201', 'Programiranje'); " +
         "insert into POREZNA values ('0101', 'Zagreb'); " +
-        "insert into \"MJopprim\" values (101, 'Placa'); end");
+        "insert into \"MJopprim\" values (101, 'Placa');");
       const string iban = "HR1724020061100000000";
       Assert.Equal("Erste banka", MBanka.GetNaziv("2402006"));
       Assert.Equal("Erste banka", MBanka.GetNaziv(iban));
