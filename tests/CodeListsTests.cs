@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using Altetro;
+using Xunit;
+
+namespace DeleteDuplicateRow.Tests
+{
+  public class CodeListsTests
+  {
+    // The code lists keep one instance per process; a test on a fresh database starts them anew.
+    static void Reset(params Type[] types)
+    {
+      foreach (var t in types)
+        t.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+    }
+
+    // Inserts a row, reads it back, edits one column, reads it back, deletes it, reads back nothing.
+    static void LoadSave(Func<BaseDAL> make, object[] row, string column, object edited)
+    {
+      Func<BaseDAL> load = () => { var d = make(); d.Table.Clear(); d.Da.Fill(d.Table); return d; };
+      var dal = load();
+      dal.Table.Rows.Add(row);
+      dal.Da.Update(dal.Table);
+
+      dal = load();
+      Assert.Equal(row, dal.Table.Rows.Cast<DataRow>().Single().ItemArray);
+      dal.Table.Rows[0][column] = edited;
+      dal.Da.Update(dal.Table);
+
+      dal = load();
+      Assert.Equal(edited, dal.Table.Rows[0][column]);
+      dal.Table.Rows[0].Delete();
+      dal.Da.Update(dal.Table);
+
+      dal = load();
+      Assert.Empty(dal.Table.Rows);
+    }
+
+    [Fact]
+    public void CodeListsAndAlarmLoadAndSave()
+    {
+      TestDb.Create();
+      LoadSave(() => new MPosta(), new object[] { "10000", "Zagreb" }, "NAZIV", "Zagreb-Centar");
+      LoadSave(() => new MGlobal(), new object[] { "GODINA", "2026" }, "IZNOS", "2027");
+      LoadSave(() => new MNamjena(), new object[] { "SALA", "Plaća", "Isplata plaće", 0 }, "GRUPA", 11);
+      LoadSave(() => new MOpcina(), new object[] { "133", "Zagreb", 18.0 }, "PRIREZ", 15.5);
+      LoadSave(() => new TAlarm(), new object[] { "PDV obrazac", new DateTime(2026, 1, 5), new DateTime(2026, 1, 20), 3, 1 },
+        "ALARM", new DateTime(2026, 2, 20));
+    }
+
+    [Fact]
+    public void LookupsFindKnownCodesAndGetValueStoresTheDefault()
+    {
+      TestDb.Create("execute block as begin " +
+        "insert into POSTA values ('21000', 'Split'); " +
+        "insert into OPCINA values ('133', 'Zagreb', 18); " +
+        "insert into NAMJENA values ('SALA', 'Plaća', 'Isplata plaće', 0); " +
+        "insert into \"GLOBAL\" values ('GODINA', '2026'); end");
+      Reset(typeof(MPosta), typeof(MOpcina), typeof(MNamjena), typeof(MGlobal));
+
+      Assert.Equal("Split", MPosta.GetNaziv("21000"));
+      Assert.Equal("", MPosta.GetNaziv("99999"));
+      Assert.Equal("Zagreb", MOpcina.GetNaziv("133"));
+      Assert.Equal("", MOpcina.GetNaziv("999"));
+      Assert.Equal(18.0, MOpcina.GetPrirez("133"));
+      Assert.Equal(0.0, MOpcina.GetPrirez("999"));
+      Assert.Equal("Plaća", MNamjena.GetNaziv("SALA"));
+      Assert.Equal("", MNamjena.GetNaziv("XXXX"));
+
+      Assert.Equal("2026", MGlobal.GetValue("GODINA", "2000"));
+      Assert.Equal("DA", MGlobal.GetValue("ARHIVA", "DA"));
+      Assert.Equal("DA", Data.ReadStringValue("select IZNOS from \"GLOBAL\" where NAZIV = 'ARHIVA'"));
+      Assert.Equal("DA", MGlobal.GetValue("ARHIVA", "NE"));
+    }
+  }
+}
