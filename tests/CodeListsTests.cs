@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Altetro;
 using Xunit;
 
@@ -73,6 +74,67 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal("DA", MGlobal.GetValue("ARHIVA", "DA"));
       Assert.Equal("DA", Data.ReadStringValue("select IZNOS from \"GLOBAL\" where NAZIV = 'ARHIVA'"));
       Assert.Equal("DA", MGlobal.GetValue("ARHIVA", "NE"));
+    }
+
+    // What the window system would do: raise a control's own event.
+    static void Raise(Control c, string on, EventArgs e) =>
+      c.GetType().GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+
+    static void Key(Control c, Keys key) => Raise(c, key == Keys.Return ? "OnKeyDown" : "OnKeyUp", new KeyEventArgs(key));
+
+    // Opens PostaTrazi and, once it shows, drives its controls with act, which ends by choosing.
+    static string Pick(Action<Form, DataGridView> act)
+    {
+      string code = null;
+      Ui.Run(() =>
+      {
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+          var f = Application.OpenForms.OfType<PostaTrazi>().FirstOrDefault();
+          if (f == null || !f.Visible) return;
+          timer.Stop();
+          Raise(f, "OnActivated", EventArgs.Empty);   // Xvfb has no window manager to activate it
+          act(f, (DataGridView)f.Controls["Grid"]);
+        };
+        timer.Start();
+        code = PostaTrazi.Run();
+      });
+      return code;
+    }
+
+    static string[] Shown(DataGridView grid) =>
+      grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["POSTA"].Value.ToString()).ToArray();
+
+    [Fact]
+    public void PostaTraziSortsSearchesAndReturnsTheChosenCode()
+    {
+      TestDb.Create("execute block as begin " +
+        "insert into POSTA values ('10000', 'Zagreb'); insert into POSTA values ('21000', 'Split'); " +
+        "insert into POSTA values ('31000', 'Osijek'); insert into POSTA values ('51000', 'Rijeka'); end");
+      Reset(typeof(MPosta));
+
+      string code = Pick((f, grid) =>
+      {
+        Assert.Equal(new[] { "31000", "51000", "21000", "10000" }, Shown(grid));   // by name
+        ((ComboBox)f.Controls["Sort"]).SelectedIndex = 0;
+        Assert.Equal(new[] { "10000", "21000", "31000", "51000" }, Shown(grid));   // by code
+        var od = (ComboBox)f.Controls["i"];
+        od.Text = "5";
+        Key(od, Keys.D5);
+        Assert.Equal("51000", grid.CurrentRow.Cells["POSTA"].Value);
+        ((ComboBox)f.Controls["Sort"]).SelectedIndex = 1;
+        ((ComboBox)f.Controls["Modus"]).SelectedIndex = 1;
+        var sadrzi = f.Controls["k"];
+        sadrzi.Text = "plit";
+        Key(sadrzi, Keys.T);
+        Assert.Equal(new[] { "21000" }, Shown(grid));
+        Key(sadrzi, Keys.Return);
+      });
+      Assert.Equal("21000", code);
+
+      MPosta.Instance.Table.Clear();
+      Assert.Equal("", Pick((f, grid) => ((Button)f.Controls["Ok"]).PerformClick()));
     }
   }
 }

@@ -52,6 +52,7 @@ namespace Altetro
     public static int ImaSkladiste          = -1;
 
     public static string LimitDate          = "31.12.2200.";
+    public static string BlankFill          = "00000000000";  // maska nove sifre (BaseTrazi)
 
     public static bool ReadOnly = false;   //  DA li je u samo citanju
     public static bool AutoUpdate  = false;
