@@ -54,11 +54,11 @@ namespace DeleteDuplicateRow.Tests
     [Fact]
     public void LookupsFindKnownCodesAndGetValueStoresTheDefault()
     {
-      TestDb.Create("execute block as begin " +
+      TestDb.Create(
         "insert into POSTA values ('21000', 'Split'); " +
         "insert into OPCINA values ('133', 'Zagreb', 18); " +
         "insert into NAMJENA values ('SALA', 'Plaća', 'Isplata plaće', 0); " +
-        "insert into \"GLOBAL\" values ('GODINA', '2026'); end");
+        "insert into \"GLOBAL\" values ('GODINA', '2026');");
       Reset(typeof(MPosta), typeof(MOpcina), typeof(MNamjena), typeof(MGlobal));
 
       Assert.Equal("Split", MPosta.GetNaziv("21000"));
@@ -109,9 +109,9 @@ namespace DeleteDuplicateRow.Tests
     [Fact]
     public void PostaTraziSortsSearchesAndReturnsTheChosenCode()
     {
-      TestDb.Create("execute block as begin " +
+      TestDb.Create(
         "insert into POSTA values ('10000', 'Zagreb'); insert into POSTA values ('21000', 'Split'); " +
-        "insert into POSTA values ('31000', 'Osijek'); insert into POSTA values ('51000', 'Rijeka'); end");
+        "insert into POSTA values ('31000', 'Osijek'); insert into POSTA values ('51000', 'Rijeka');");
       Reset(typeof(MPosta));
 
       string code = Pick((f, grid) =>
