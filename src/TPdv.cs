@@ -14,7 +14,7 @@ namespace Altetro
 			Polje = new string[] { a.b.튨튁(), a.b.튨퉛(), a.b.튨튃(), a.b.튨튄(), a.b.튨퉗(), a.b.튨퉅(), a.b.튨퉶(), a.b.튨튤(), a.b.튨퉄(), a.b.튨툼(), a.b.튨퉈(), a.b.튨튝(), a.b.튨튚(), a.b.튨퉸(), a.b.튨튢(), a.b.튨튞(), a.b.튨퉟(), a.b.튨튀(), a.b.튨퉧(), a.b.튨퉑(), a.b.튨툱(), a.b.튨튧(), a.b.튨퉏(), a.b.튨튜(), a.b.튨튕(), a.b.튨퉀(), a.b.튨퉨(), a.b.튨퉱(), a.b.튨툴(), a.b.튨튌(), a.b.튨튪(), a.b.튨튑(), a.b.튨툳(), a.b.튨툶(), a.b.튨튇(), a.b.튨퉰(), a.b.튨튠(), a.b.튨퉂(), a.b.튨툷(), a.b.튨퉮(), a.b.튨툺() };
 
 			//Add Columns to Datatable
-			base.Data.AddTableColumns(Table, Polje);
+			Data.AddTableColumns(Table, Polje);
 
 			//Formiranje SQL komandi potrebnih za obavljanje osnovnih operacija nad bazom
 			SelectCmnd.CommandText = a.b.튨튩();
