@@ -184,7 +184,7 @@ namespace Altetro
     {
       if (Filter != "")
         Filter += " AND ";
-      string sCmnd = "SELECT RB, DATUM FROM " + Tabla + " WHERE " + Filter + "DATUM BETWEEN '" + User.PrviPrvi + "' AND '" + User.KrajGodine + "' ORDER BY RB";
+      string sCmnd = "SELECT RB, DATUM FROM " + Tabla + " WHERE " + Filter + "DATUM BETWEEN '" + User.PrviPrvi.TrimEnd('.') + "' AND '" + User.KrajGodine.TrimEnd('.') + "' ORDER BY RB";
       FbConnection conn = new MyConn().Conn;
       conn.Open();
       FbDataReader R = new FbCommand(sCmnd, conn).ExecuteReader();
@@ -325,7 +325,7 @@ namespace Altetro
       {
         Javi.Poruka("Nema Datuma u tablici " + Tabla + ".");
         int godina = DateTime.Now.Year + 1;
-        Box.Items.Add("12.31." + godina);
+        Box.Items.Add("31.12." + godina);
       }
       Box.SelectedIndex = Box.Items.Count - 1;
     }
@@ -505,7 +505,7 @@ namespace Altetro
 
     public static string DbDir()
     {
-      int poz = User.DataBase.LastIndexOf(@"\");
+      int poz = User.DataBase.LastIndexOfAny(@"\/".ToCharArray());
       return User.DataBase.Substring(0, poz);
     }
     public static void CalcIndex(DataView dataView, string colBrojnik, string colNazivnik, string indexCol)
@@ -639,7 +639,7 @@ namespace Altetro
             Kolona.MaxLength = Convert.ToUInt16(sLen);
             Kolona.DefaultValue = sDefault;
             if (sImePolja == "OP")
-              sDefault = User.Op;
+              Kolona.DefaultValue = User.Op;
             break;
           case myFieldType.DATE:
             Kolona.DataType = typeof(DateTime);
@@ -851,7 +851,7 @@ namespace Altetro
             sb.Append("DATE");
             break;
           case (int)Data.myFieldType.DOUBLE:
-            sb.Append("DOUBLE");
+            sb.Append("DOUBLE PRECISION");
             break;
           case (int)Data.myFieldType.SMALLINT:
             sb.Append("SMALLINT");
