@@ -45,7 +45,7 @@ namespace DeleteDuplicateRow.Tests
       {
         Assert.Equal("CREATE TABLE T9 (RB INTEGER, GODINA SMALLINT, DATUM DATE);", Data.CreateStringD("T9", new[] { "RB INTEGER", "GODINA SMALLINT", "DATUM DATE" }));
         Assert.NotEqual(0, Data.ExecuteCommand(Data.CreateStringD("T9", new[] { "RB INTEGER", "GODINA SMALLINT", "DATUM DATE" })));
-        string create = Data._CreateString("T9", new[] { "RB 4", "GODINA 3", "DATUM 1", "NAZIV 5 25", "IZNOS 2" });
+        string create = Data._CreateString("T9", new[] { "RB 4 , PRIMARY KEY", "GODINA 3", "DATUM 1", "NAZIV 5 25", "IZNOS 2" });
         Assert.True(Data.ReCreate("T9", create));
         Assert.Equal(1, Data.ExecuteCommand("INSERT INTO T9 VALUES (4, " + g + ", '" + g + "-03-05', 'Prvi', 2.5)"));
         Assert.Equal(1, Data.ExecuteCommand("INSERT INTO T9 VALUES (7, " + (g - 1) + ", '" + (g - 1) + "-06-01', 'Drugi', 4)"));
@@ -75,8 +75,10 @@ namespace DeleteDuplicateRow.Tests
         var find = new ComboFindItem();
         Data.FillComboFindBox(ref find, "", "SELECT NAZIV FROM T9 ORDER BY NAZIV");
         Assert.Equal("Drugi", find.Text);
-        Data.CbxItemsFromView(ref find, "Svi", new DataView(dt), "NAZIV");
+        var view = new DataView(dt) { Sort = "RB" };
+        Data.CbxItemsFromView(ref find, "Svi", view, "NAZIV");
         Assert.Equal(new[] { "Svi", "Drugi", "Prvi" }, find.Items.Cast<string>());
+        Assert.Equal("RB", view.Sort);
       }));
     }
 

@@ -295,6 +295,7 @@ namespace Altetro
           Box.Items.Add(sDok);
         }
       }
+      view.Sort = current;
       if (Box.Items.Count == 0)
       {
         Javi.Poruka("Nema dokumenata u bazi.");
@@ -826,7 +827,7 @@ namespace Altetro
         if (partTabl.LastIndexOf("PRIMARY KEY") > -1)
         {
           int pozZ = partTabl.LastIndexOf(" ,");
-          Polje[i] = partTabl.Substring(0,pozZ-1);
+          Polje[i] = partTabl.Substring(0,pozZ);
         }
         string[] parts = Polje[i].Split(" ,".ToCharArray());
         string name = parts[0].Trim();
