@@ -16,7 +16,8 @@ namespace DeleteDuplicateRow.Tests
     [Fact]
     public void ZatvoriRacSettlesInvoicesAndZatRacARow()
     {
-      TestDb.Create("INSERT INTO URA (BROJ, DATUM, UKUPNO) VALUES ('00007', '2026-03-05', 100)");
+      TestDb.Create();
+      Data.ExecuteCommand("INSERT INTO URA (BROJ, DATUM, UKUPNO) VALUES ('00007', '2026-03-05', 100)");
       Data.ExecuteCommand("INSERT INTO IFA (BROJ, DATUM, UKUPNO) VALUES ('00008', '2026-03-06', 50)");
       Zatvori.Rac(0, "00007", "2026-03-05", 60, new DateTime(2026, 4, 1));
       Assert.Equal(1, Data.ExecuteReader("SELECT * FROM URA WHERE OTEORENO=60 AND LZATVOREN=0 AND ZATVDATUM='2026-04-01'"));
@@ -86,7 +87,8 @@ namespace DeleteDuplicateRow.Tests
     [Fact]
     public void FailedCommandsBadNumbersAndEmptyTablesAreReported()
     {
-      TestDb.Create("CREATE TABLE T9 (RB VARCHAR(5), GODINA SMALLINT, DATUM DATE)");
+      TestDb.Create();
+      Data.ExecuteCommand("CREATE TABLE T9 (RB VARCHAR(5), GODINA SMALLINT, DATUM DATE)");
       ComboBox box = null;
       string said = Ui.Run(() =>
       {
@@ -101,7 +103,7 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal("Neuspješna naredba DELETE FROM T8.\nNema Datuma u tablici T9.\nNeuspješno brisanje tablice T8.\nNeuspješno kreiranje tablice T9.\n", said);
       Assert.Equal("31.12." + (DateTime.Now.Year + 1), box.Text);
 
-      TestDb.Create("CREATE TABLE T9 (RB VARCHAR(5), GODINA SMALLINT, DATUM DATE)");
+      Data.ExecuteCommand("CREATE TABLE T9 (RB VARCHAR(5), GODINA SMALLINT, DATUM DATE)");   // ReCreate dropped it
       Data.ExecuteCommand("INSERT INTO T9 VALUES ('x1', " + User.Godina + ", '" + User.Godina + "-01-02')");
       said = Ui.Run(() =>
       {
