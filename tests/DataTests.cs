@@ -163,16 +163,16 @@ namespace DeleteDuplicateRow.Tests
     {
       var t = new DataTable();
       t.Columns.Add("PRVI");
-      Data.AddTableColumns(t, new[] { "BROJ CHAR(5) Broj", "DATUM DATE", "ID INTEGER", "OP CHAR(2)", "GODINA", "KAMATA", "NAZIV", "OPIS", "DVA DOUBLE Dvaput 0 ID*2" });
+      Data.AddTableColumns(t, new[] { "BROJ CHAR(5) Broj", "DATUM DATE", "ID INTEGER", "OP CHAR(2)", "GODINA", "KAMATA", "NAZIV", "OPIS", "DVA DOUBLE Dvaput 0 ID*2", "CIJ CIJENA", "STATUS CHAR(1)" });
       var c = t.Columns;
-      Assert.Equal(new[] { typeof(string), typeof(DateTime), typeof(int), typeof(string), typeof(short), typeof(double), typeof(string), typeof(string), typeof(double) },
+      Assert.Equal(new[] { typeof(string), typeof(DateTime), typeof(int), typeof(string), typeof(short), typeof(double), typeof(string), typeof(string), typeof(double), typeof(double), typeof(string) },
         c.Cast<DataColumn>().Skip(1).Select(k => k.DataType));
       Assert.Equal(new[] { 5, 2, 120, -1 }, new[] { c["BROJ"], c["OP"], c["NAZIV"], c["OPIS"] }.Select(k => k.MaxLength));
       Assert.Equal(new[] { "Broj", "Datum", "Godina", "OPIS", "Dvaput" }, new[] { c["BROJ"], c["DATUM"], c["GODINA"], c["OPIS"], c["DVA"] }.Select(k => k.Caption));
       Assert.Equal(User.Op, c["OP"].DefaultValue);
       var r = t.Rows.Add();
       r["ID"] = 21;
-      Assert.Equal(new object[] { "", 21, " ", 42.0 }, new object[] { r["BROJ"], r["ID"], r["NAZIV"], r["DVA"] });
+      Assert.Equal(new object[] { "", 21, " ", 42.0, "N" }, new object[] { r["BROJ"], r["ID"], r["NAZIV"], r["DVA"], r["STATUS"] });
     }
 
     // Job 12: the tax-report header from User's company data.
