@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -140,6 +139,7 @@ namespace DeleteDuplicateRow.Tests
       User.DataBase = "/tmp/altetro-tests/x.fdb";
       Assert.Equal("/tmp/altetro-tests", Data.DbDir());
 
+      string earhiva = User.Earhiva;
       User.Earhiva = "/tmp/altetro-tests/ear";
       TextBox tb = new TextBox(), tb2 = new TextBox();
       string said = Ui.Run(() =>
@@ -149,6 +149,7 @@ namespace DeleteDuplicateRow.Tests
         Data.SaveDataAsXml(dv, "t9");
       });
       string file = Udf.GetArhivaDir("Reports", User.Godina.ToString()) + "t9.xml";
+      User.Earhiva = earhiva;
       Assert.Equal("IZNOS nema definiran MaxLength!\nIzvještaj spremljen u datoteci- " + file + "\n", said);
       Assert.Equal(new[] { 10, 32767 }, new[] { tb.MaxLength, tb2.MaxLength });
       Assert.Equal("IZNOS", tb2.DataBindings[0].BindingMemberInfo.BindingField);
