@@ -184,7 +184,7 @@ namespace Altetro
     {
       if (Filter != "")
         Filter += " AND ";
-      string sCmnd = "SELECT RB, DATUM FROM " + Tabla + " WHERE " + Filter + "DATUM BETWEEN '" + User.PrviPrvi + "' AND '" + User.KrajGodine + "' ORDER BY RB";
+      string sCmnd = "SELECT RB, DATUM FROM " + Tabla + " WHERE " + Filter + "DATUM BETWEEN '" + User.PrviPrvi.TrimEnd('.') + "' AND '" + User.KrajGodine.TrimEnd('.') + "' ORDER BY RB";
       FbConnection conn = new MyConn().Conn;
       conn.Open();
       FbDataReader R = new FbCommand(sCmnd, conn).ExecuteReader();
@@ -295,6 +295,7 @@ namespace Altetro
           Box.Items.Add(sDok);
         }
       }
+      view.Sort = current;
       if (Box.Items.Count == 0)
       {
         Javi.Poruka("Nema dokumenata u bazi.");
@@ -325,7 +326,7 @@ namespace Altetro
       {
         Javi.Poruka("Nema Datuma u tablici " + Tabla + ".");
         int godina = DateTime.Now.Year + 1;
-        Box.Items.Add("12.31." + godina);
+        Box.Items.Add("31.12." + godina);
       }
       Box.SelectedIndex = Box.Items.Count - 1;
     }
@@ -505,7 +506,7 @@ namespace Altetro
 
     public static string DbDir()
     {
-      int poz = User.DataBase.LastIndexOf(@"\");
+      int poz = User.DataBase.LastIndexOfAny(@"\/".ToCharArray());
       return User.DataBase.Substring(0, poz);
     }
     public static void CalcIndex(DataView dataView, string colBrojnik, string colNazivnik, string indexCol)
@@ -639,7 +640,7 @@ namespace Altetro
             Kolona.MaxLength = Convert.ToUInt16(sLen);
             Kolona.DefaultValue = sDefault;
             if (sImePolja == "OP")
-              sDefault = User.Op;
+              Kolona.DefaultValue = User.Op;
             break;
           case myFieldType.DATE:
             Kolona.DataType = typeof(DateTime);
@@ -826,7 +827,7 @@ namespace Altetro
         if (partTabl.LastIndexOf("PRIMARY KEY") > -1)
         {
           int pozZ = partTabl.LastIndexOf(" ,");
-          Polje[i] = partTabl.Substring(0,pozZ-1);
+          Polje[i] = partTabl.Substring(0,pozZ);
         }
         string[] parts = Polje[i].Split(" ,".ToCharArray());
         string name = parts[0].Trim();
@@ -851,7 +852,7 @@ namespace Altetro
             sb.Append("DATE");
             break;
           case (int)Data.myFieldType.DOUBLE:
-            sb.Append("DOUBLE");
+            sb.Append("DOUBLE PRECISION");
             break;
           case (int)Data.myFieldType.SMALLINT:
             sb.Append("SMALLINT");
