@@ -23,7 +23,7 @@ namespace Altetro
       if (n < 0) return "";
       n += start.Length;
       int e = -1;
-      if (end != null) e = line.IndexOf(end);
+      if (end != null) e = line.IndexOf(end, n);
       if (e == -1) e = line.Length;
       try
       {
@@ -510,7 +510,7 @@ namespace Altetro
     public static string IbanFromZiro(string ziro)
     {
       string ZIRO = ziro.Replace("-", string.Empty);
-      string ziro_97 = ZIRO + "282700"; // dodaj char(82) + Char(27) + "00"
+      string ziro_97 = ZIRO + "172700"; // dodaj char(82) + Char(27) + "00"
       int ziroA = int.Parse(ziro_97.Substring(0, 1));
       for (int i = 1; i < ziro_97.Length; i++)
       {
@@ -589,12 +589,12 @@ namespace Altetro
     {
       nIznos = Math.Abs(nIznos);
 // 12345678901234567 //567890123456
-      string[] dvaX = {"", "jedan", "dva", "tri", "èetiri", "pet", "šest", "sedam", "osam", "devet"};
-      string[] dvaJ = {"deset", "jedanaest", "dvanaest", "trinaest", "èetrnaest", "petnaest", "šesnaest",
+      string[] dvaX = {"", "jedan", "dva", "tri", "četiri", "pet", "šest", "sedam", "osam", "devet"};
+      string[] dvaJ = {"deset", "jedanaest", "dvanaest", "trinaest", "četrnaest", "petnaest", "šesnaest",
                        "sedamnaest", "osamnaest", "devetnaest"};
-      string[] dvaD = {"", "deset", "dvadeset", "trideset", "èetrdeset", "pedeset", "šezdeset",
+      string[] dvaD = {"", "deset", "dvadeset", "trideset", "četrdeset", "pedeset", "šezdeset",
                        "sedamdeset", "osamdeset", "devedeset"};
-      string[] dvaS = {"", "sto", "dvjesto", "trist", "èetristo", "petsto", "šesto", "sedamsto", "osamsto", "devetsto"};
+      string[] dvaS = {"", "sto", "dvjesto", "tristo", "četiristo", "petsto", "šesto", "sedamsto", "osamsto", "devetsto"};
 
       string SlovimaValuta;
       string dio;
@@ -605,7 +605,7 @@ namespace Altetro
       else
          Zapeta = false;
 
-      string Broj = nIznos.ToString("000000000000000.00");
+      string Broj = nIznos.ToString("#,##0.00");
       int lenStr = Broj.Length;
       int Poz = 15 - lenStr;
       bool Dec;
@@ -626,17 +626,17 @@ namespace Altetro
           {
             if (Poz == 3)
             {
-              SlovimaValuta += "tisuæu ";
+              SlovimaValuta += "milijun ";
               continue;
             }
             if (Poz == 7)
             {
-              SlovimaValuta += "milion ";
+              SlovimaValuta += "tisuću ";
               continue;
             }
             if (Poz == 11)
             {
-              SlovimaValuta += "bilijun ";
+              SlovimaValuta += "jedna kuna " + (Dec ? "i " : "");
               continue;
             }
           }
@@ -662,35 +662,35 @@ namespace Altetro
               {
                 dio = dvaX[nM];
                 if (nM == 1 & !(i == 3))   // milion jedan stotisuæ
-                    dio = "jedno ";
+                    dio = "jedna";
                 if (nM == 2 & !(i == 3)) // milion dva stotisuæe
                 {
-                    dio = "dvije ";
+                    dio = "dvije";
                     Gore = true;
                 }
-                if (i == 3 | i == 4)
+                if (nM > 2 & nM < 5)
                     Gore = true;
               }
               SlovimaValuta += dio;
               break;
           }
           if (i == 3)
-            SlovimaValuta += "tisuæa ";
-          if (i == 7)
+            SlovimaValuta += dio == "jedan" ? " milijun " : " milijuna ";
+          if (i == 7 && Math.Floor(nIznos / 1000) % 1000 > 0)
           {
             if (Gore)
-              SlovimaValuta += "milijuna ";
+              SlovimaValuta += " tisuće ";
             else
-              SlovimaValuta += "milijun ";
+              SlovimaValuta += " tisuća ";
           }
           if (i == 11)
           {
             if (Zapeta)
             {
               if (Gore)
-                SlovimaValuta += "biliuna ";
+                SlovimaValuta += " kune ";
               else
-                SlovimaValuta += "bilijun ";
+                SlovimaValuta += " kuna ";
               if (Dec)
                 SlovimaValuta += "i ";
             }
@@ -705,13 +705,13 @@ namespace Altetro
           if (i == 14 & Dec)
           {
             if (Gore)
-              SlovimaValuta += " lipa";
+              SlovimaValuta += " lipe";
             else
-              SlovimaValuta += " lipu";
+              SlovimaValuta += " lipa";
           }
         }
       }
-      return SlovimaValuta;
+      return SlovimaValuta.Replace("  ", " ").Trim();
     }
 
     public static string GetFileExt(string direktorij, string ext)
@@ -723,7 +723,7 @@ namespace Altetro
       FileInfo[] files = directory.GetFiles(@"*" + ext);
       if (files.Length == 0)
         return "";
-      return (dir + @"\" + files[0]);
+      return (dir + @"\" + files[0].Name);
     }
 
     public static System.Drawing.Image GetImageFromResx(string imgName)

@@ -164,7 +164,7 @@ namespace Altetro
 				var pom = (int) Graphics.FromImage(BMP).MeasureString(MessageLabel.Text, MessageLabel.Font).Width + 30;
 				int sirina = 150;
 				int visina = 20; //10px gore dole
-				if (MessageLabel.Text.IndexOf(@"\r\n") > -1) visina += 20;
+				if (MessageLabel.Text.IndexOf("\n") > -1) visina += 20;
 				if (pom > 150){
 					if (pom > 800){
 						sirina = 800;

@@ -194,7 +194,7 @@ namespace Altetro
 
 			for (var i = 0; i < Table.Count; i++)
 			{
-				var s = Table[i]["FILNAME"].ToString();
+				var s = System.IO.Path.GetFileNameWithoutExtension(Table[i]["FILNAME"].ToString());
 
 				if (dv.Find(s) <= -1)
 				{
