@@ -82,7 +82,8 @@ namespace DeleteDuplicateRow.Tests
       Answer(() => Javi.Poruka(0, "Gotovo"), f => Call(f.Controls.Find("MessageLabel", true)[0], "OnClick", EventArgs.Empty));
       Ui.Run(() =>
       {
-        var j = new Javi { TextPoruke = "Neispravan OIB!\nDa li je ovako u redu?", Vrsta = 1 };
+        var j = new Javi { TextPoruke = "Neispravan OIB!\nDa li je ovako u redu?", Vrsta = 3 };
+        Assert.Equal("Da|Ne", j.Controls.Find("DaButton", true)[0].Text + "|" + j.Controls.Find("NeButton", true)[0].Text);
         var label = j.Controls.Find("MessageLabel", true)[0];
         Assert.True(label.Height >= 2 * label.Font.Height, "both lines of the message show");
         Assert.NotNull(((PictureBox)j.Controls.Find("picASC", true)[0]).Image);
@@ -219,19 +220,18 @@ namespace DeleteDuplicateRow.Tests
       var prilog = Path.Combine(dir, "racun.txt");
       File.WriteAllText(prilog, "prilog");
       var log = Udf.GetArhivaDir("Logs") + "MAIL-LOG.txt";
-      var said = new System.Text.StringBuilder();
-      var server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-u -m aiosmtpd -n -l 127.0.0.1:25")
-        { UseShellExecute = false, RedirectStandardOutput = true });
-      server.OutputDataReceived += (s, e) => { lock (said) said.AppendLine(e.Data); };
-      server.BeginOutputReadLine();
+      var maildir = Path.Combine(dir, "mail");
+      var server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+        "-m aiosmtpd -n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox " + maildir) { UseShellExecute = false });
       try
       {
-        for (var i = 0; i < 100; i++)
+        for (var i = 0; i < 300 && !server.HasExited; i++)
           try { new TcpClient("127.0.0.1", 25).Close(); break; } catch (SocketException) { Thread.Sleep(100); }
+        Assert.False(server.HasExited, "the SMTP server did not start (port 25 taken?)");
         Assert.Equal("", Ui.Run(() => Udf.SendMail("ura@firma.hr", "kupac@firma.hr", "Racun 1", "U prilogu", prilog)));
-        for (var i = 0; i < 50 && !said.ToString().Contains("END MESSAGE"); i++) Thread.Sleep(100);
-        Assert.Contains("Subject: Racun 1", said.ToString());
-        Assert.Contains("filename=racun.txt", said.ToString());
+        var mail = File.ReadAllText(Directory.GetFiles(Path.Combine(maildir, "new")).Single());
+        Assert.Contains("Subject: Racun 1", mail);
+        Assert.Contains("filename=racun.txt", mail);
         Assert.EndsWith(" - kupac@firma.hr -> " + prilog, File.ReadAllLines(log).Last());
       }
       finally { server.Kill(); server.WaitForExit(); }
@@ -334,12 +334,15 @@ namespace DeleteDuplicateRow.Tests
     public void TFdbKeepsTheDbfFilesThatAreTablesAndThenTheGivenList()
     {
       TestDb.Create();
-      foreach (var t in new[] { "ARTIKOTP", "PARTNER", "VINETO" })
-        Data.ExecuteCommand("CREATE TABLE " + t + " (ID INTEGER)");
-      Assert.Equal("ARTIKOTP.DBF PARTNER.DBF VINETO.DBF",
-        string.Join(" ", TFdb.OnDiskTable().Cast<DataRowView>().Select(r => r["FILNAME"])));
-      TFdb.VisibleTable(new[] { "PARTNER.DBF", "URS.DBF" });
-      Assert.Equal("PARTNER.DBF", string.Join(" ", TFdb.Table.Cast<DataRowView>().Select(r => r["FILNAME"])));
+      Assert.Equal("", Ui.Run(() =>
+      {
+        foreach (var t in new[] { "ARTIKOTP", "PARTNER", "VINETO" })
+          Data.ExecuteCommand("CREATE TABLE " + t + " (ID INTEGER)");
+        Assert.Equal("ARTIKOTP.DBF PARTNER.DBF VINETO.DBF",
+          string.Join(" ", TFdb.OnDiskTable().Cast<DataRowView>().Select(r => r["FILNAME"])));
+        TFdb.VisibleTable(new[] { "PARTNER.DBF", "URS.DBF" });
+        Assert.Equal("PARTNER.DBF", string.Join(" ", TFdb.Table.Cast<DataRowView>().Select(r => r["FILNAME"])));
+      }));
       User.DataBase = "/tmp/altetro-tests/nema.fdb";
       Assert.Contains("je nedostupna", Ui.Run(() => Assert.Equal(77, TFdb.OnDiskTable().Count)));
     }

@@ -92,7 +92,7 @@ namespace Altetro
 			this.DaButton.Name = "DaButton";
 			this.DaButton.Size = new System.Drawing.Size(70, 25);
 			this.DaButton.TabIndex = 1;
-			this.DaButton.Text = "DaButton";
+			this.DaButton.Text = "Da";
 			this.DaButton.Visible = false;
 			// 
 			// NeButton
@@ -103,7 +103,7 @@ namespace Altetro
 			this.NeButton.Name = "NeButton";
 			this.NeButton.Size = new System.Drawing.Size(70, 25);
 			this.NeButton.TabIndex = 2;
-			this.NeButton.Text = "NeButton";
+			this.NeButton.Text = "Ne";
 			this.NeButton.Visible = false;
 			// 
 			// Javi
