@@ -192,6 +192,7 @@ namespace DeleteDuplicateRow.Tests
     public void FilesAndResources()
     {
       var dir = TempDir();
+      var earhiva = User.Earhiva;
       User.Earhiva = dir + "/-";
       var arhiva = Udf.GetArhivaDir("Logs", "2025");
       Assert.Equal(dir + @"/\2025\Logs\", arhiva);
@@ -209,12 +210,14 @@ namespace DeleteDuplicateRow.Tests
       Assert.NotNull(Udf.GetImageFromResx("info"));
       Assert.Equal(new System.Drawing.Size(16, 20), Udf.GetBitmapFromResx("stop", 16, 20).Size);
       Directory.Delete(dir, true);
+      User.Earhiva = earhiva;
     }
 
     [Fact]
     public void SendMailReachesTheSmtpServerAndLogsIt()
     {
       var dir = TempDir();
+      var earhiva = User.Earhiva;
       User.Earhiva = dir + "/";
       User.MailServer = "localhost";
       var prilog = Path.Combine(dir, "racun.txt");
@@ -239,6 +242,7 @@ namespace DeleteDuplicateRow.Tests
         Ui.Run(() => Udf.SendMail("ura@firma.hr", "kupac@firma.hr", "Racun 2", "U prilogu", prilog)));
       Assert.StartsWith("kupac@firma.hr nije poslano -", File.ReadAllLines(log).Last());
       Directory.Delete(dir, true);
+      User.Earhiva = earhiva;
     }
 
     [Fact]
