@@ -32,7 +32,8 @@ namespace DeleteDuplicateRow.Tests
         Get<TextBox>(form, "txt_DataBase").Text = path;
         Leave(form);
         var combo = Get<ComboBox>(form, "cmb_tablica");
-        combo.SelectedIndex = combo.FindString("URA ");
+        combo.SelectedIndex = -1;   // as Enter in the open list leaves it: no selected index, the name in the box
+        combo.Text = "URA";
         Get<Button>(form, "btn_Proces").PerformClick();
         Get<Button>(form, "btn_Exit").PerformClick();
         Assert.True(form.IsDisposed);

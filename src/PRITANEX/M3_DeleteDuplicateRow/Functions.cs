@@ -500,7 +500,7 @@ namespace Altetro
     //BEL==========================================================================
     private void btn_Proces_Click(object sender, EventArgs e)
     {
-      string tablica_name = dvDataBase[cmb_tablica.SelectedIndex]["RDB$RELATION_NAME"].ToString().Trim();
+      string tablica_name = cmb_tablica.Text.Trim();
 
       string DAL_name = "T" + tablica_name.Substring(0, 1) + tablica_name.Substring(1).ToLower();
 
