@@ -111,18 +111,22 @@ namespace DeleteDuplicateRow.Tests
     {
       TestDb.Create(
         "insert into POSTA values ('10000', 'Zagreb'); insert into POSTA values ('21000', 'Split'); " +
-        "insert into POSTA values ('31000', 'Osijek'); insert into POSTA values ('51000', 'Rijeka');");
+        "insert into POSTA values ('31000', 'Osijek'); insert into POSTA values ('51000', 'Rijeka'); " +
+        "insert into POSTA values ('47000', 'Karlovac'); insert into POSTA values ('48000', 'Koprivnica');");
       Reset(typeof(MPosta));
 
       string code = Pick((f, grid) =>
       {
-        Assert.Equal(new[] { "31000", "51000", "21000", "10000" }, Shown(grid));   // by name
+        Assert.Equal(new[] { "47000", "48000", "31000", "51000", "21000", "10000" }, Shown(grid));   // by name
         ((ComboBox)f.Controls["Sort"]).SelectedIndex = 0;
-        Assert.Equal(new[] { "10000", "21000", "31000", "51000" }, Shown(grid));   // by code
+        Assert.Equal(new[] { "10000", "21000", "31000", "47000", "48000", "51000" }, Shown(grid));   // by code
         var od = (ComboBox)f.Controls["i"];
-        od.Text = "5";
-        Key(od, Keys.D5);
-        Assert.Equal("51000", grid.CurrentRow.Cells["POSTA"].Value);
+        od.Text = "4";
+        od.SelectionStart = 1;
+        Key(od, Keys.D4);
+        od.SelectedText = "8";   // the next key replaces the completed tail
+        Key(od, Keys.D8);
+        Assert.Equal("48000", grid.CurrentRow.Cells["POSTA"].Value);
         ((ComboBox)f.Controls["Sort"]).SelectedIndex = 1;
         ((ComboBox)f.Controls["Modus"]).SelectedIndex = 1;
         var sadrzi = f.Controls["k"];

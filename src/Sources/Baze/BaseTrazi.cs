@@ -374,6 +374,7 @@ namespace Altetro
 				int x = searchCombo.SelectionStart;
 				bindingManager.Position = i1;
 				searchCombo.SelectionStart = x;
+				searchCombo.SelectionLength = MaxLen;
 			}
 			else
 			{
