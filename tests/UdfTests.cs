@@ -98,8 +98,8 @@ namespace DeleteDuplicateRow.Tests
         Assert.Equal("abc|2|cd|00042|   42|42   ", string.Join("|", Udf.MaxLength("abcdef", 3), Udf.BetwenString("a=1;b=2;", "b=", ";"),
           Udf.SubString("abcd", 2, 5), Udf.LeadZero("42", 5), Udf.LeadSpace("42", 5), Udf.SetLength("42", 5)));
         Assert.Equal("00001234|-1234|0", string.Join("|", Udf.LeadZeroNum(12.34, 8), Udf.TextToIntString("-1.2a34"), Udf.ToInt32("x")));
-        Assert.Equal("000000000001234|1234.50|29.02.2024",
-          InHr(() => Udf.LeadZeroDecimal15(12.34) + "|" + Udf.strPointSep(1234.5) + "|" + Udf.KrajMjeseca("15.02.2024")));
+        Assert.Equal("000000000001234|1234.50|29.02.2024|31.01.2024",
+          InHr(() => Udf.LeadZeroDecimal15(12.34) + "|" + Udf.strPointSep(1234.5) + "|" + Udf.KrajMjeseca("15.02.2024") + "|" + Udf.KrajMjeseca("31.01.2024")));
         var d = new DateTime(2024, 3, 5);
         Assert.Equal("2024-03-05|0324|03.24|05032024|0125|20240305", string.Join("|", Udf.enDate(d), Udf.MMYY(d), Udf.SepMMYY(d),
           Udf.DDMMYY(d), Udf.SKIPMMYY("12.24", 1), Udf.GGGGMMDD("05.03.2024")));

@@ -246,7 +246,7 @@ namespace Altetro
     public static string KrajMjeseca(string Datum)
     {
       DateTime date = Convert.ToDateTime(Datum);
-      DateTime lastDay = date.AddDays(32);
+      DateTime lastDay = date.AddDays(32 - date.Day);
       return lastDay.AddDays(-lastDay.Day).ToString("dd.MM.yyyy");
     }
 
