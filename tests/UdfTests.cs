@@ -201,6 +201,7 @@ namespace DeleteDuplicateRow.Tests
       var file = Path.Combine(dir, "ura01.xml");
       File.WriteAllText(file, "abc");
       Assert.Equal("a9993e364706816aba3e25717850c26c9cd0d89d", Udf.GetSHA1(file));
+      new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();   // GetSHA1 closed the file
       Assert.Equal(dir + @"\ura01.xml", Udf.GetFileExt(dir, ".xml"));
       File.WriteAllText(Path.Combine(dir, "ura02.xml"), "");
       Assert.Equal(Path.Combine(dir, "ura03.xml"), Udf.FileWithSerial(file));
@@ -236,11 +237,13 @@ namespace DeleteDuplicateRow.Tests
         Assert.Contains("Subject: Racun 1", mail);
         Assert.Contains("filename=racun.txt", mail);
         Assert.EndsWith(" - kupac@firma.hr -> " + prilog, File.ReadAllLines(log).Last());
+        new FileStream(prilog, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();   // the attachment is closed
       }
       finally { server.Kill(); server.WaitForExit(); }
       Assert.Contains("kupac@firma.hr Ne postoji ili nije moguce slanje!",
         Ui.Run(() => Udf.SendMail("ura@firma.hr", "kupac@firma.hr", "Racun 2", "U prilogu", prilog)));
       Assert.StartsWith("kupac@firma.hr nije poslano -", File.ReadAllLines(log).Last());
+      new FileStream(prilog, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
       Directory.Delete(dir, true);
       User.Earhiva = earhiva;
     }

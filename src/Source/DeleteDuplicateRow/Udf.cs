@@ -133,9 +133,10 @@ namespace Altetro
     public static void SendMail(string From, string To, string Subject, string Body, string Attached)
     {
       string LogMessage = DateTime.Now.ToString("dd.MM.yy HH:mm") + " - " + To.ToString() + " -> " + Attached;
+      System.Net.Mail.MailMessage mail = null;
       try
       {
-        System.Net.Mail.MailMessage mail = 
+        mail = 
           new System.Net.Mail.MailMessage(From, To, Subject, Body);  
         mail.Headers.Add("Sending-Mail", From); 
           
@@ -151,6 +152,14 @@ namespace Altetro
       {
         Javi.Poruka(2, To.ToString() + " Ne postoji ili nije moguce slanje!");
         LogMessage = To.ToString() + " nije poslano -" + DateTime.Now.ToString("dd.MM.yy HH:mm") + "- " + Attached;
+      }
+      finally
+      {
+        if (mail != null)
+        {
+          mail.Attachments.Dispose();   // Mono's MailMessage.Dispose leaves the attached file open
+          mail.Dispose();
+        }
       }
 
       using (StreamWriter w = File.AppendText( GetArhivaDir("Logs") + "MAIL-LOG.txt" )) 
@@ -560,6 +569,7 @@ namespace Altetro
       FileStream File = System.IO.File.OpenRead(path);
       byte[] Bytes = new byte[File.Length];
       File.Read(Bytes, 0, Bytes.Length);
+      File.Close();
       System.Text.UnicodeEncoding ByteConverter = new System.Text.UnicodeEncoding();
       System.Security.Cryptography.SHA1Managed MySha1 = new System.Security.Cryptography.SHA1Managed();
       byte[] Hash = MySha1.ComputeHash(Bytes);

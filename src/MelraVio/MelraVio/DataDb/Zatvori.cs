@@ -62,8 +62,8 @@ namespace Altetro
 			{
 				DataSource = User.Server,
 				Database = User.DataBase,
-				UserID = "SYSDBA",
-				Password = "<DB_PASSWORD>",
+				UserID = System.Configuration.ConfigurationManager.AppSettings["DbUserID"],
+				Password = System.Configuration.ConfigurationManager.AppSettings["DbPassword"],
 				Dialect = 3
 			};
 			Conn = new FbConnection(cb.ToString());

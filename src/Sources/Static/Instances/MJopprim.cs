@@ -51,7 +51,7 @@ namespace Altetro
 		{
 			if (instance == null) instance = new MJopprim();
 			string rez = "";
-			instance.Dv.RowFilter = "ID=" + oznaka + "";
+			instance.Dv.RowFilter = "ID='" + oznaka + "'";
 			if (instance.Dv.Count>0)	{
 				rez = instance.Dv[0]["NAZIV"].ToString();
 			}
