@@ -70,7 +70,7 @@ END^
 SET TERM ; ^
 
 
--- issue5: KONTO (chart of accounts), BILANCA (balance per account and date), GK (general ledger); TKonto, TBilanca, TGk
+-- KONTO (chart of accounts), BILANCA (balance per account and date), GK (general ledger); TKonto, TBilanca, TGk
 
 CREATE TABLE KONTO (
   KONTO CHAR(10) NOT NULL,
@@ -119,7 +119,7 @@ BEGIN
 END^
 SET TERM ; ^
 
--- issue6: KPI (TKpi); columns from the readable tail of TKpi's UPDATE text (tk_...), types from its parameters
+-- KPI (TKpi); columns from the readable tail of TKpi's UPDATE text (tk_...), types from its parameters
 
 CREATE TABLE KPI (
   ID INTEGER NOT NULL,
@@ -148,7 +148,7 @@ BEGIN
 END^
 SET TERM ; ^
 
--- issue7: code lists (Firma, MJop*) and the tables of TKupci, TAop, TPin, TOtpis, TKlasifi, TPreboj, TImovina.
+-- code lists (MBanka, MDjelatnost, MDrzava, MJed, MPorezna, MJop*) and the tables of TKupci, TAop, TPin, TOtpis, TKlasifi, TPreboj, TImovina.
 -- Types and sizes as the classes' parameters declare them; ID, DATUM, RABAT, ADRESA and NAPOMENA have their Data.Domain type (the type of the class's column).
 
 CREATE TABLE BANKA (BANKA VARCHAR(7), BIC VARCHAR(8), IME VARCHAR(45));
@@ -249,7 +249,7 @@ CREATE TABLE T_IMOVINA (
   T_SIFRASTAV CHAR(10)
 );
 
--- issue4a: code lists POSTA, GLOBAL, NAMJENA, OPCINA and the table ALARM
+-- code lists POSTA, GLOBAL, NAMJENA, OPCINA and the table ALARM
 CREATE TABLE POSTA (
   POSTA VARCHAR(5) NOT NULL PRIMARY KEY,
   NAZIV VARCHAR(25)
@@ -290,7 +290,7 @@ BEGIN
 END^
 SET TERM ; ^
 
--- issue4b: PDV (VAT return), PARTZAT (partner settlements), VIR (payment orders), DOBAV (suppliers).
+-- PDV (VAT return), PARTZAT (partner settlements), VIR (payment orders), DOBAV (suppliers).
 -- ID and DATUM let the delete-duplicates program reach each table; PARTZAT's DATUM is its own column.
 
 CREATE TABLE PDV (

@@ -11,7 +11,7 @@ namespace DeleteDuplicateRow.Tests
 {
   public class DataTests
   {
-    // Job 7: a payment settles an URA/IFA invoice in the database, and ZatRac a row.
+    // A payment settles an URA/IFA invoice in the database, and ZatRac a row.
     [Fact]
     public void ZatvoriRacSettlesInvoicesAndZatRacARow()
     {
@@ -35,7 +35,7 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal("1", row["ZATVOREN"]);
     }
 
-    // Job 10: the SQL helpers create a table, write and read it, describe it and fill combo boxes from it.
+    // The SQL helpers create a table, write and read it, describe it and fill combo boxes from it.
     [Fact]
     public void SqlHelpersWriteReadDescribeAndFillBoxes()
     {
@@ -112,7 +112,7 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal("Neispravan redni broj x1.\nNeispravan redni broj x1.\n", said);
     }
 
-    // Job 11: DataTable helpers on an in-memory table.
+    // DataTable helpers on an in-memory table.
     [Fact]
     public void DataTableHelpersCalculateCopyBindAndSave()
     {
@@ -176,7 +176,7 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal(new object[] { "", 21, " ", 42.0, "N" }, new object[] { r["BROJ"], r["ID"], r["NAZIV"], r["DVA"], r["STATUS"] });
     }
 
-    // Job 12: the tax-report header from User's company data.
+    // The tax-report header from User's company data.
     [Fact]
     public void TaxReportHeaderCarriesCompanyData()
     {

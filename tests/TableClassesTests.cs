@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DeleteDuplicateRow.Tests
 {
-  // Code lists and table classes written with plain strings (issue 7).
+  // Code lists and table classes written with plain strings.
   public class TableClassesTests
   {
     static BaseDAL Reload(Type type)

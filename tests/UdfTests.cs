@@ -13,7 +13,7 @@ using Xunit;
 
 namespace DeleteDuplicateRow.Tests
 {
-  // Jobs 9, 13-18: Javi, Udf, the input controls, User.KontniPlan, TFdb.
+  // Javi, Udf, the input controls, User.KontniPlan, TFdb.
   public class UdfTests
   {
     static readonly CultureInfo Hr = new CultureInfo("hr-HR");   // the program's users' culture (decimal comma)
