@@ -17,11 +17,11 @@ namespace Altetro
     public static void ZatRac(DataRowView row, double iznos, DateTime datZat)
     {
       row.BeginEdit();
-      Double rac = Convert.ToDouble(row["P_UPLACENO"]);
-      rac += iznos;
-      row["P_UPLACENO"] = rac;
+      Double uplaceno = Convert.ToDouble(row["P_UPLACENO"]);
+      uplaceno += iznos;
+      row["P_UPLACENO"] = uplaceno;
       row["DAT_ZATVORA"] = datZat;
-      if (Convert.ToDouble(row["P_IZNOS"]) - rac <= 0.01)
+      if (Convert.ToDouble(row["P_IZNOS"]) - uplaceno <= 0.01)
         row["ZATVOREN"] = 1;
       else
         row["ZATVOREN"] = 0;
@@ -513,20 +513,20 @@ namespace Altetro
     {
       foreach (DataRowView rowView in dataView)
       {
-        double nazival = 0;
+        double nazivnik = 0;
         try
         {
-          nazival = Convert.ToDouble(rowView[colNazivnik]);
+          nazivnik = Convert.ToDouble(rowView[colNazivnik]);
         }
         catch
         {
         }
-        if (nazival != 0)
+        if (nazivnik != 0)
         {
           rowView.BeginEdit();
           try
           {
-            rowView[indexCol] = Convert.ToDouble(rowView[colBrojnik]) * 100 / nazival;
+            rowView[indexCol] = Convert.ToDouble(rowView[colBrojnik]) * 100 / nazivnik;
           }
           catch
           {
@@ -832,16 +832,16 @@ namespace Altetro
         string[] parts = Polje[i].Split(" ,".ToCharArray());
         string name = parts[0].Trim();
         int type = Convert.ToUInt16(parts[1]);
-        string defValue = "";
+        string sLen = "";
         if (parts.Length > 2)
-          defValue = parts[2].Trim();
+          sLen = parts[2].Trim();
         
 
         sb.Append(name + " ");
         switch (type)
         {
           case (int)Data.myFieldType.CHAR:
-            betweenQuot = "CHAR(" + defValue + ")";
+            betweenQuot = "CHAR(" + sLen + ")";
             string key = Domain.FirstOrDefault(x => x.Value == betweenQuot).Key;
             if (key==null)
               key=betweenQuot;
@@ -861,7 +861,7 @@ namespace Altetro
             sb.Append("INTEGER");
             break;
           case (int)Data.myFieldType.VARCHAR:
-            betweenQuot = "VARCHAR(" + defValue + ")";
+            betweenQuot = "VARCHAR(" + sLen + ")";
             key = Domain.FirstOrDefault(x => x.Value == betweenQuot).Key;
             if (key == null)
               key = betweenQuot;
