@@ -317,8 +317,7 @@ namespace Altetro
       FbDataReader R = Cmnd.ExecuteReader();
       while (R.Read())
       {
-        string sDatum = R.GetDateTime(0).ToString("dd.MM.yyyy");
-        Box.Items.Add(sDatum);
+        Box.Items.Add(R.GetDateTime(0).ToString("dd.MM.yyyy"));
       }
       R.Close();
       conn.Close();
@@ -341,7 +340,6 @@ namespace Altetro
         TargetRow.BeginEdit();
         for (int i = 0; i < cColumns; ++i)
         {
-          DataColumn col = Target.Columns[i];
           try
           {
             TargetRow[i] = (SourceRow[i]).ToString();
@@ -380,8 +378,7 @@ namespace Altetro
     {
       FbConnection conn = new MyConn().Conn;
       FbDataAdapter A = new FbDataAdapter();
-      FbCommand Cmd = new FbCommand(Cmnd, conn);
-      A.SelectCommand = Cmd;
+      A.SelectCommand = new FbCommand(Cmnd, conn);
       A.Fill(Tabla);
     }
 
@@ -915,7 +912,7 @@ namespace Altetro
     public static XElement GetMetapodaci(string obrazac, string naslov)
     {
       XNamespace ns = XNamespace.Get("http://www.porezna-uprava.hr/fina/IzvjesceXSchema.xsd");
-      XElement meta = new XElement(ns + "MetaPodaci",
+      return new XElement(ns + "MetaPodaci",
             new XElement(ns + "Naslov", new XAttribute("Dindex", "1"), naslov),
             new XElement(ns + "Autor", new XAttribute("Dindex", "2"), 
               User.OpIme + " " + User.OpPrezime),
@@ -933,13 +930,11 @@ namespace Altetro
               "40.10"),
             new XElement(ns + "Tip", 
               "XMLIZV")); 
-      return meta;
     }
 
     public static XElement GetZaglavlje(XNamespace ns, DateTime PoDat, DateTime ZaDat)
     {
-      string dal= User.Direktor;
-      string[] dalParts = dal.Split(" ".ToCharArray());
+      string[] direktorParts = User.Direktor.Split(" ".ToCharArray());
 
       int poz = User.Ulica.LastIndexOf(" ");
       return new XElement(ns + "Zaglavlje",

@@ -79,8 +79,7 @@ namespace Altetro
 		public TFdb()
 		{
 			dt = new DataTable();
-			var cols = new[] { "PATH", "FILNAME", "KNJIZI" };
-			Data.AddTableColumns(dt, cols);
+			Data.AddTableColumns(dt, new[] { "PATH", "FILNAME", "KNJIZI" });
 			Table = new DataView(dt);
 			FillTable();
 		}
@@ -178,7 +177,7 @@ namespace Altetro
 
 		public static DataView OnDiskTable()
 		{
-			var x = new TFdb();
+			new TFdb();
 
 			var cnn = new MyConn().Conn;
 			Relations = null;
@@ -211,8 +210,8 @@ namespace Altetro
 
 		public static void VisibleTable(string[] Popis)
 		{
-			var tfdb = new TFdb();
-			var vv = OnDiskTable();
+			new TFdb();
+			OnDiskTable();
 
 			foreach (DataRowView drv in Table)
 			{
