@@ -53,12 +53,12 @@ namespace Altetro
                 instance = new MBanka();
             }
             string ret = "";
-            var operand = oznaka;
+            var banka = oznaka;
             if(oznaka.Length > 15)
             {
-                operand = oznaka.Substring(4, 7);
+                banka = oznaka.Substring(4, 7);
             }
-            instance.Dv.RowFilter = "(BANKA = '" + operand + "')";
+            instance.Dv.RowFilter = "(BANKA = '" + banka + "')";
             if (instance.Dv.Count > 0)
             {
                 ret = instance.Dv[0]["IME"].ToString();
@@ -79,8 +79,8 @@ namespace Altetro
                 instance = new MBanka();
             }
             string ret = "";
-            string operand = Iban.Substring(4, 7);
-            instance.Dv.RowFilter = "(BANKA = '" + operand + "')";
+            string banka = Iban.Substring(4, 7);
+            instance.Dv.RowFilter = "(BANKA = '" + banka + "')";
             if (instance.Dv.Count > 0)
             {
                 ret = instance.Dv[0]["BIC"].ToString();

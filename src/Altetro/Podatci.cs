@@ -14,8 +14,8 @@ namespace Altetro
 			Table.TableName = a.b.튏퉔();
 			Polje = new string[] { a.b.튨퉒(), a.b.튨퉥(), a.b.퉬퉨(), a.b.튨퉚() };
 			Data.AddTableColumns(Table, Polje);
-			string[] box1010 = { a.b.튨퉹(), a.b.튨퉝(), a.b.튨퉼(), a.b.튨퉯(), a.b.튨퉓() };
-			Table.Columns[a.b.퉃퉤()].ExtendedProperties.Add(a.b.퉾튆(), box1010);
+			string[] vrste = { a.b.튨퉹(), a.b.튨퉝(), a.b.튨퉼(), a.b.튨퉯(), a.b.튨퉓() };
+			Table.Columns[a.b.퉃퉤()].ExtendedProperties.Add(a.b.퉾튆(), vrste);
 			// SelectCmnd
 			SelectCmnd.CommandText = a.b.튨퉘();
 			// InsertCmnd
@@ -51,10 +51,10 @@ namespace Altetro
 			Table.TableName = a.b.튏퉂();
 			Polje = new string[] { a.b.퉃퉂(), a.b.튨퉣(), a.b.튨튡(), a.b.퉃툵(), a.b.튨퉞(), a.b.퉬퉱(), a.b.튨튟(), a.b.퉃튛(), a.b.퉃퉦(), a.b.튨퉜(), a.b.튨퉪(), a.b.퉬튑(), a.b.튨퉳() };
 			Data.AddTableColumns(Table, Polje);
-			string[] box1010 = { a.b.튨튗(), a.b.튨퉁(), a.b.튨튋(), a.b.튨툯(), a.b.튨퉩() };
-			Table.Columns[a.b.퉬퉰()].ExtendedProperties.Add(a.b.퉾튆(), box1010);
-			string[] box1111 = { a.b.튨퉌(), a.b.튨튛(), a.b.튨툸() };
-			Table.Columns[a.b.퉬퉸()].ExtendedProperties.Add(a.b.퉾튆(), box1111);
+			string[] obrasci = { a.b.튨튗(), a.b.튨퉁(), a.b.튨튋(), a.b.튨툯(), a.b.튨퉩() };
+			Table.Columns[a.b.퉬퉰()].ExtendedProperties.Add(a.b.퉾튆(), obrasci);
+			string[] statusi = { a.b.튨퉌(), a.b.튨튛(), a.b.튨툸() };
+			Table.Columns[a.b.퉬퉸()].ExtendedProperties.Add(a.b.퉾튆(), statusi);
 			// SelectCmnd
 			SelectCmnd.CommandText = a.b.튨튎();
 			// InsertCmnd
