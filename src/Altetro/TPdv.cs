@@ -20,8 +20,8 @@ namespace Altetro
 			SelectCmnd.CommandText = a.b.튨튩();
 
 			InsertCmnd.CommandText = a.b.튨퉭();
-			InsertCmnd.Parameters.Add(new FbParameter(a.b.튨튈(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨튈(), DataRowVersion.Current, null));
-			InsertCmnd.Parameters.Add(new FbParameter(a.b.튨퉕(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨퉕(), DataRowVersion.Current, null));
+			InsertCmnd.Parameters.Add(new FbParameter(a.b.튨튈(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨튈(), DataRowVersion.Current, null));
+			InsertCmnd.Parameters.Add(new FbParameter(a.b.튨퉕(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨퉕(), DataRowVersion.Current, null));
 			InsertCmnd.Parameters.Add(new FbParameter(a.b.튨튣(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튣(), DataRowVersion.Current, null));
 			InsertCmnd.Parameters.Add(new FbParameter(a.b.튨튊(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튊(), DataRowVersion.Current, null));
 			InsertCmnd.Parameters.Add(new FbParameter(a.b.튨튔(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튔(), DataRowVersion.Current, null));
@@ -60,11 +60,11 @@ namespace Altetro
 			InsertCmnd.Parameters.Add(new FbParameter(a.b.튅퉻(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉻(), DataRowVersion.Current, null));
 			InsertCmnd.Parameters.Add(new FbParameter(a.b.튅퉋(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉋(), DataRowVersion.Current, null));
 			InsertCmnd.Parameters.Add(new FbParameter(a.b.튅퉠(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉠(), DataRowVersion.Current, null));
-			InsertCmnd.Parameters.Add(new FbParameter(a.b.퉑(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.퉑(), DataRowVersion.Current, null));
+			InsertCmnd.Parameters.Add(new FbParameter(a.b.퉑(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, 0, 0, a.b.퉑(), DataRowVersion.Current, null));
 
 			UpdateCmnd.CommandText = a.b.튅툭();
-			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튨튈(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨튈(), DataRowVersion.Current, null));
-			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튨퉕(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨퉕(), DataRowVersion.Current, null));
+			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튨튈(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨튈(), DataRowVersion.Current, null));
+			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튨퉕(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨퉕(), DataRowVersion.Current, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튨튣(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튣(), DataRowVersion.Current, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튨튊(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튊(), DataRowVersion.Current, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튨튔(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튔(), DataRowVersion.Current, null));
@@ -103,10 +103,10 @@ namespace Altetro
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅퉻(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉻(), DataRowVersion.Current, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅퉋(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉋(), DataRowVersion.Current, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅퉠(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉠(), DataRowVersion.Current, null));
-			UpdateCmnd.Parameters.Add(new FbParameter(a.b.퉑(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.퉑(), DataRowVersion.Current, null));
+			UpdateCmnd.Parameters.Add(new FbParameter(a.b.퉑(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, 0, 0, a.b.퉑(), DataRowVersion.Current, null));
 
-			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅튖(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨튈(), DataRowVersion.Original, null));
-			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅투(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨퉕(), DataRowVersion.Original, null));
+			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅튖(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨튈(), DataRowVersion.Original, null));
+			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅투(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨퉕(), DataRowVersion.Original, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅튓(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튣(), DataRowVersion.Original, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅튆(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튊(), DataRowVersion.Original, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅튙(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튔(), DataRowVersion.Original, null));
@@ -145,11 +145,11 @@ namespace Altetro
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅퉦(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉻(), DataRowVersion.Original, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅툵(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉋(), DataRowVersion.Original, null));
 			UpdateCmnd.Parameters.Add(new FbParameter(a.b.튅퉍(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉠(), DataRowVersion.Original, null));
-			UpdateCmnd.Parameters.Add(new FbParameter(a.b.퉬튂(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.퉑(), DataRowVersion.Original, null));
+			UpdateCmnd.Parameters.Add(new FbParameter(a.b.퉬튂(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, 0, 0, a.b.퉑(), DataRowVersion.Original, null));
 
 			DeleteCmnd.CommandText = a.b.튅퉫();
-			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅튖(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨튈(), DataRowVersion.Original, null));
-			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅투(), FbDbType.Integer, 8, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.튨퉕(), DataRowVersion.Original, null));
+			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅튖(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨튈(), DataRowVersion.Original, null));
+			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅투(), FbDbType.Integer, 8, ParameterDirection.Input, false, 0, 0, a.b.튨퉕(), DataRowVersion.Original, null));
 			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅튓(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튣(), DataRowVersion.Original, null));
 			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅튆(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튊(), DataRowVersion.Original, null));
 			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅튙(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튨튔(), DataRowVersion.Original, null));
@@ -188,7 +188,7 @@ namespace Altetro
 			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅퉦(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉻(), DataRowVersion.Original, null));
 			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅툵(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉋(), DataRowVersion.Original, null));
 			DeleteCmnd.Parameters.Add(new FbParameter(a.b.튅퉍(), FbDbType.Numeric, 8, ParameterDirection.Input, false, 13, 2, a.b.튅퉠(), DataRowVersion.Original, null));
-			DeleteCmnd.Parameters.Add(new FbParameter(a.b.퉬튂(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), a.b.퉑(), DataRowVersion.Original, null));
+			DeleteCmnd.Parameters.Add(new FbParameter(a.b.퉬튂(), FbDbType.SmallInt, 2, ParameterDirection.Input, false, 0, 0, a.b.퉑(), DataRowVersion.Original, null));
 		}
 	}
 }
