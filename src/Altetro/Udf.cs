@@ -11,7 +11,6 @@ namespace Altetro
   {
     public static string MaxLength(string String, int len)
     {
-      _ = String.Length;
       if (String.Length <= len)
         return String;
       return String.Substring(0, len);
@@ -150,8 +149,8 @@ namespace Altetro
       }
       catch (Exception)
       {
-        Javi.Poruka(2, To.ToString() + " Ne postoji ili nije moguce slanje!");
-        LogMessage = To.ToString() + " nije poslano -" + DateTime.Now.ToString("dd.MM.yy HH:mm") + "- " + Attached;
+        Javi.Poruka(2, To + " Ne postoji ili nije moguce slanje!");
+        LogMessage = To + " nije poslano -" + DateTime.Now.ToString("dd.MM.yy HH:mm") + "- " + Attached;
       }
       finally
       {
@@ -526,8 +525,8 @@ namespace Altetro
         int v = int.Parse(ziro_97.Substring(i, 1));
         ziroA *= 10; ziroA += v; ziroA %= 97;
       }
-      int IBAN = 98 - ziroA;
-      return "HR" + IBAN.ToString("00") + ZIRO;
+      int kontrolniBroj = 98 - ziroA;
+      return "HR" + kontrolniBroj.ToString("00") + ZIRO;
     }
 
     public static bool ValidZiro(string ZiroText)
@@ -566,11 +565,10 @@ namespace Altetro
 
     public static string GetSHA1(string path)
     {
-      FileStream File = System.IO.File.OpenRead(path);
-      byte[] Bytes = new byte[File.Length];
-      File.Read(Bytes, 0, Bytes.Length);
-      File.Close();
-      System.Text.UnicodeEncoding ByteConverter = new System.Text.UnicodeEncoding();
+      FileStream fs = System.IO.File.OpenRead(path);
+      byte[] Bytes = new byte[fs.Length];
+      fs.Read(Bytes, 0, Bytes.Length);
+      fs.Close();
       System.Security.Cryptography.SHA1Managed MySha1 = new System.Security.Cryptography.SHA1Managed();
       byte[] Hash = MySha1.ComputeHash(Bytes);
       string sHash = "";
@@ -671,9 +669,9 @@ namespace Altetro
               else
               {
                 dio = dvaX[nM];
-                if (nM == 1 & !(i == 3))   // milion jedan stotisuæ
+                if (nM == 1 & !(i == 3))   // milion jedan stotisuć
                     dio = "jedna";
-                if (nM == 2 & !(i == 3)) // milion dva stotisuæe
+                if (nM == 2 & !(i == 3)) // milion dva stotisuće
                 {
                     dio = "dvije";
                     Gore = true;
