@@ -229,7 +229,7 @@ namespace Altetro
 			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.Name = "BaseTrazi";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Activated += new System.EventHandler(this.TableBase_Activated);
+			this.Activated += new System.EventHandler(this.BaseTrazi_Activated);
 			this.Closed += new System.EventHandler(this.BaseTrazi_Closed);
 			((System.ComponentModel.ISupportInitialize)(this.dataView)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.Grid)).EndInit();
@@ -238,7 +238,7 @@ namespace Altetro
 		}
 		#endregion
 
-		private void TableBase_Activated(object sender, System.EventArgs e)
+		private void BaseTrazi_Activated(object sender, System.EventArgs e)
 		{
 			if (dataView.Count < 1)
 			{
@@ -254,17 +254,16 @@ namespace Altetro
 		private void Sort_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			dataView.RowFilter =  oldFilter;
-			string[] queryparts = Grid.ColArray[Sort.SelectedIndex].Split(" ".ToCharArray());
-			sortColumn = queryparts[0].Trim() ;
-			int sz = Convert.ToInt16(queryparts[2]);
+			string[] colParts = Grid.ColArray[Sort.SelectedIndex].Split(" ".ToCharArray());
+			sortColumn = colParts[0].Trim() ;
+			int sz = Convert.ToInt16(colParts[2]);
 				
 			searchCombo.DisplayMember = sortColumn;
 			searchCombo.Size = new System.Drawing.Size(sz , 27);
 			rightPanel.Left = ClientSize.Width - 12;
 			dataView.Sort = sortColumn;
 			Grid.DataSource = dataView;
-			DataTable tbl = dataView.Table;
-			MaxLen = tbl.Columns[sortColumn].MaxLength; 
+			MaxLen = dataView.Table.Columns[sortColumn].MaxLength; 
 			try 
 			{
 				searchCombo.Text = dataView[StartPos][sortColumn].ToString();
@@ -368,11 +367,11 @@ namespace Altetro
 		private void searchCombo_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			string s = searchCombo.Text;
-			int i1 = searchCombo.FindString(s);
-			if (i1 > -1)
+			int index = searchCombo.FindString(s);
+			if (index > -1)
 			{
 				int x = searchCombo.SelectionStart;
-				bindingManager.Position = i1;
+				bindingManager.Position = index;
 				searchCombo.SelectionStart = x;
 				searchCombo.SelectionLength = MaxLen;
 			}

@@ -168,7 +168,7 @@ namespace Altetro
 				if (pom > 150){
 					if (pom > 800){
 						sirina = 800;
-						visina = 20 + (int) Math.Floor((decimal)pom / 800M) * 20;						
+						visina = 20 + (int) Math.Floor(pom / 800M) * 20;						
 					}
 					else{
 						sirina = pom;
