@@ -328,7 +328,7 @@ namespace Altetro
       this.btn_Exit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
       this.btn_Exit.BackColor = System.Drawing.Color.Transparent;
       this.btn_Exit.ButtonColor = 0;
-      this.btn_Exit.ButtonSize = 0;
+      this.btn_Exit.ButtonSize = ButtonSize.Small;
       this.btn_Exit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
       this.btn_Exit.Font = new System.Drawing.Font("Book Antiqua", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
       this.btn_Exit.ForeColor = System.Drawing.Color.Black;
@@ -344,7 +344,7 @@ namespace Altetro
       this.btn_Proces.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
       this.btn_Proces.BackColor = System.Drawing.Color.Transparent;
       this.btn_Proces.ButtonColor = 0;
-      this.btn_Proces.ButtonSize = 0;
+      this.btn_Proces.ButtonSize = ButtonSize.Small;
       this.btn_Proces.DialogResult = System.Windows.Forms.DialogResult.None;
       this.btn_Proces.Font = new System.Drawing.Font("Book Antiqua", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
       this.btn_Proces.ForeColor = System.Drawing.Color.Black;
@@ -467,13 +467,13 @@ namespace Altetro
     //BEL==========================================================================
     private void btn_find_Click(object sender, EventArgs e)
     {
-      OpenFileDialog this_Open = new OpenFileDialog();
-      this_Open.InitialDirectory = @"db\";
-      this_Open.Filter = "Altetro files (*.fdb)|*.fdb";
+      OpenFileDialog openDialog = new OpenFileDialog();
+      openDialog.InitialDirectory = @"db\";
+      openDialog.Filter = "Altetro files (*.fdb)|*.fdb";
 
-      if (this_Open.ShowDialog() == DialogResult.OK && this_Open.FileName.Length >  0)
+      if (openDialog.ShowDialog() == DialogResult.OK && openDialog.FileName.Length >  0)
       {
-        txt_DataBase.Text = this_Open.FileName;
+        txt_DataBase.Text = openDialog.FileName;
         txt_DataBase.Focus();
       }
     }
@@ -521,24 +521,24 @@ namespace Altetro
       }
 
       // veze
-      StringBuilder gg = new StringBuilder("");
+      StringBuilder sb = new StringBuilder("");
 
       for (int i = 0; i < tablica.Columns.Count; i++)
       {
-        if (tablica.Columns[i].ColumnName != "ID") gg.Append(" AND e." + tablica.Columns[i] + " IS NOT DISTINCT FROM x." + tablica.Columns[i]);
+        if (tablica.Columns[i].ColumnName != "ID") sb.Append(" AND e." + tablica.Columns[i] + " IS NOT DISTINCT FROM x." + tablica.Columns[i]);
       }
 
-      string ff = gg.ToString();
+      string veze = sb.ToString();
 
       // DELETE FROM datatable
 
-      gg = new StringBuilder("DELETE FROM " + tablica_name + " e where e.ID in");
-      gg.Append(@"(SELECT mim FROM (SELECT * FROM ");
-      gg.Append(@"(SELECT x.ID as mim, min(e.ID) AS jim  FROM " + tablica_name + " e inner join " + tablica_name + " x ");
-      gg.Append(@"ON e.ID <x.ID AND e.DATUM=x.DATUM" + ff);
-      gg.Append(@" group by 1)) where jim<mim)");
+      sb = new StringBuilder("DELETE FROM " + tablica_name + " e where e.ID in");
+      sb.Append(@"(SELECT mim FROM (SELECT * FROM ");
+      sb.Append(@"(SELECT x.ID as mim, min(e.ID) AS jim  FROM " + tablica_name + " e inner join " + tablica_name + " x ");
+      sb.Append(@"ON e.ID <x.ID AND e.DATUM=x.DATUM" + veze);
+      sb.Append(@" group by 1)) where jim<mim)");
 
-      int dele = Data.ExecuteCommand(gg.ToString());
+      int dele = Data.ExecuteCommand(sb.ToString());
 
       Javi.Poruka("Izbrisao sam " + dele + " duplih zapisa");
 
