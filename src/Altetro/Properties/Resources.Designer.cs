@@ -13,7 +13,7 @@ namespace Altetro.Properties
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
   internal class Resources {
     
-    private static global::System.Resources.ResourceManager tr;
+    private static global::System.Resources.ResourceManager resourceMan;
     
     private static global::System.Globalization.CultureInfo _culture;
     
@@ -27,11 +27,11 @@ namespace Altetro.Properties
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     internal static global::System.Resources.ResourceManager ResourceManager {
       get {
-        if (object.ReferenceEquals(tr, null)) {
+        if (object.ReferenceEquals(resourceMan, null)) {
           global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Altetro.Properties.Resources", typeof(Resources).Assembly);
-          tr = temp;
+          resourceMan = temp;
         }
-        return tr;
+        return resourceMan;
       }
     }
     
