@@ -44,6 +44,27 @@ namespace DeleteDuplicateRow.Tests
     }
 
     [Fact]
+    public void ProcesWithoutATableOrForATableWithoutItsClassLeavesTheWindowUsable()
+    {
+      var path = TestDb.Create();
+      var said = Ui.Run(() =>
+      {
+        var form = new Altetro.DeleteDuplicateRow();
+        form.Show();
+        Get<Button>(form, "btn_Proces").PerformClick();   // no database chosen: the combo is empty
+        Get<TextBox>(form, "txt_DataBase").Text = path;
+        Leave(form);
+        var combo = Get<ComboBox>(form, "cmb_tablica");
+        combo.SelectedIndex = -1;
+        combo.Text = "POSTA";   // a code list: no TPosta table class
+        Get<Button>(form, "btn_Proces").PerformClick();
+        Assert.True(form.Visible);
+        Get<Button>(form, "btn_Exit").PerformClick();
+      });
+      Assert.Equal("Nema klase za tablicu POSTA.\n", said);
+    }
+
+    [Fact]
     public void UnreachableDatabaseIsReportedAndTheWindowStaysUsable()
     {
       TestDb.Create();

@@ -501,6 +501,7 @@ namespace Altetro
     private void btn_Proces_Click(object sender, EventArgs e)
     {
       string tablica_name = cmb_tablica.Text.Trim();
+      if (tablica_name == "") return;
 
       string DAL_name = "T" + tablica_name.Substring(0, 1) + tablica_name.Substring(1).ToLower();
 
@@ -518,6 +519,11 @@ namespace Altetro
 
           break;
         }
+      }
+      if (tablica == null)
+      {
+        Javi.Poruka(2, "Nema klase za tablicu " + tablica_name + ".");
+        return;
       }
 
       // veze
