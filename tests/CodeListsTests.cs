@@ -70,6 +70,10 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal("Plaća", MNamjena.GetNaziv("SALA"));
       Assert.Equal("", MNamjena.GetNaziv("XXXX"));
 
+      string db = User.DataBase;
+      User.DataBase = "/tmp/altetro-tests/nema.fdb";   // settings that can't be read are not replaced by defaults
+      Assert.ThrowsAny<Exception>(() => MGlobal.GetValue("GODINA", "2000"));
+      User.DataBase = db;
       Assert.Equal("2026", MGlobal.GetValue("GODINA", "2000"));
       Assert.Equal("DA", MGlobal.GetValue("ARHIVA", "DA"));
       Assert.Equal("DA", Data.ReadStringValue("select IZNOS from \"GLOBAL\" where NAZIV = 'ARHIVA'"));
@@ -115,8 +119,10 @@ namespace DeleteDuplicateRow.Tests
         "insert into POSTA values ('47000', 'Karlovac'); insert into POSTA values ('48000', 'Koprivnica');");
       Reset(typeof(MPosta));
 
+      Form shown = null;
       string code = Pick((f, grid) =>
       {
+        shown = f;
         Assert.Equal(new[] { "47000", "48000", "31000", "51000", "21000", "10000" }, Shown(grid));   // by name
         ((ComboBox)f.Controls["Sort"]).SelectedIndex = 0;
         Assert.Equal(new[] { "10000", "21000", "31000", "47000", "48000", "51000" }, Shown(grid));   // by code
@@ -133,12 +139,42 @@ namespace DeleteDuplicateRow.Tests
         sadrzi.Text = "plit";
         Key(sadrzi, Keys.T);
         Assert.Equal(new[] { "21000" }, Shown(grid));
+        sadrzi.Text = "pl%t";   // searched for as it is typed
+        Key(sadrzi, Keys.T);
+        Assert.Empty(Shown(grid));
+        sadrzi.Text = "plit";
+        Key(sadrzi, Keys.T);
         Key(sadrzi, Keys.Return);
       });
       Assert.Equal("21000", code);
+      Assert.True(shown.IsDisposed);
+
+      // Novi proposes the next code after the current one that no row holds, also a row the search hides
+      MPosta.Instance.Table.Rows.Add("21001", "Kaštela");
+      string newId = null;
+      Ui.Run(() =>
+      {
+        var f = new PostaTrazi();
+        f.Show();
+        Raise(f, "OnActivated", EventArgs.Empty);
+        ((ComboBox)f.Controls["Sort"]).SelectedIndex = 0;
+        ((ComboBox)f.Controls["Modus"]).SelectedIndex = 1;
+        var sadrzi = f.Controls["k"];
+        sadrzi.Text = "21000";   // by code: 21001 is hidden
+        Key(sadrzi, Keys.D0);
+        ((Button)f.Controls["BtNovi"]).PerformClick();
+        newId = (string)typeof(BaseTrazi).GetField("NewId", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+      });
+      Assert.Equal("21002", newId);
 
       MPosta.Instance.Table.Clear();
-      Assert.Equal("", Pick((f, grid) => ((Button)f.Controls["Ok"]).PerformClick()));
+      Assert.Equal("", Pick((f, grid) =>
+      {
+        f.Controls["k"].Text = "a";   // typed into the empty list's search boxes
+        Key(f.Controls["k"], Keys.A);
+        Key(f.Controls["i"], Keys.Back);
+        ((Button)f.Controls["Ok"]).PerformClick();
+      }));
     }
   }
 }

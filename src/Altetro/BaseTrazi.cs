@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
+using System.Text.RegularExpressions;
 
 namespace Altetro
 {
@@ -297,7 +298,8 @@ namespace Altetro
 
 		private void searchText_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			string query = sortColumn + " like '%" + searchText.Text.Replace("'", "''") + "%' ";
+			if (sortColumn == string.Empty) return;   // an empty list sets no column to search in
+			string query = sortColumn + " like '%" + Regex.Replace(searchText.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%' ";
 			if(oldFilter!=string.Empty)
 			{
 				query = query + " and " + oldFilter;
@@ -378,7 +380,7 @@ namespace Altetro
 			else
 			{
 				searchCombo.SelectedIndex = bindingManager.Position;
-				searchCombo.SelectionStart = s.Length - 1;
+				searchCombo.SelectionStart = Math.Max(s.Length - 1, 0);
 				searchCombo.SelectionLength = MaxLen;
 			}
 		}
@@ -430,6 +432,7 @@ namespace Altetro
 
 				string legalId = dataView[pos][0].ToString();
 				long idInt = 0;
+				dataView.RowFilter = oldFilter;   // Find must see the rows the search hides
 				while (pos > -1)
 				{
 					idInt = Udf.ToInt64(legalId) + 1 ;

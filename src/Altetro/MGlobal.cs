@@ -78,7 +78,7 @@ namespace Altetro
                 Da.Fill(Table);
             }
             catch
-            {}
+            { throw; }   // no instance is kept without its settings: the next call loads them again
         }
 
 

@@ -21,6 +21,7 @@ namespace Altetro
             PostaTrazi InstanceForm = new PostaTrazi();
             InstanceForm.Novi = false;
             InstanceForm.ShowDialog();
+            InstanceForm.Dispose();
             return InstanceForm.RetValue;
         }
 
