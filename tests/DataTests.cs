@@ -94,13 +94,20 @@ namespace DeleteDuplicateRow.Tests
         Assert.Equal(1, Data.Rb("T9"));
         Assert.Equal(1, Data.Rb("T9", "", out DateTime d));
         Assert.Equal(0, Data.ExecuteCommand("DELETE FROM T8"));
+        Assert.Empty(Data.ExecuteRowReader("SELECT * FROM T8"));
         box = new ComboBox();
         Data.ListaDatuma("T9", ref box);
         Assert.False(Data.ReCreate("T8", "CREATE TABLE T8 (X INTEGER)"));
         Assert.False(Data.ReCreate("T9", "CREATE TABLE T9 (X NEMA)"));
       });
-      Assert.Equal("Neuspješna naredba DELETE FROM T8.\nNema Datuma u tablici T9.\nNeuspješno brisanje tablice T8.\nNeuspješno kreiranje tablice T9.\n", said);
+      Assert.Equal("Neuspješna naredba DELETE FROM T8.\nNeuspješna naredba SELECT * FROM T8.\nNema Datuma u tablici T9.\nNeuspješno brisanje tablice T8.\nNeuspješno kreiranje tablice T9.\n", said);
       Assert.Equal("31.12." + (DateTime.Now.Year + 1), box.Text);
+
+      // a failed query closes its connection, so the next query takes it again from the pool
+      string attachments = Data.ReadStringValue("SELECT COUNT(*) FROM MON$ATTACHMENTS");
+      Assert.ThrowsAny<Exception>(() => Data.ReadStringValue("SELECT X FROM T8"));
+      Assert.ThrowsAny<Exception>(() => Data.ReadAsDouble("SELECT X FROM T8"));
+      Assert.Equal(attachments, Data.ReadStringValue("SELECT COUNT(*) FROM MON$ATTACHMENTS"));
 
       Data.ExecuteCommand("CREATE TABLE T9 (RB VARCHAR(5), GODINA SMALLINT, DATUM DATE)");   // ReCreate dropped it
       Data.ExecuteCommand("INSERT INTO T9 VALUES ('x1', " + User.Godina + ", '" + User.Godina + "-01-02')");
@@ -119,7 +126,7 @@ namespace DeleteDuplicateRow.Tests
       var t = new DataTable("T9");
       Data.AddTableColumns(t, new[] { "NAZIV VARCHAR(10)", "IZNOS DOUBLE", "UDIO DOUBLE" });
       Data.AddFields(t, "INDEKS", typeof(double), 0);
-      t.Rows.Add("a", 50.0); t.Rows.Add("b", 0.0); t.Rows.Add("c", 150.0);
+      t.Rows.Add("a", 50.0); t.Rows.Add("b", 0.0); t.Rows.Add("c", 150.0); t.Rows.Add(DBNull.Value, DBNull.Value);
       var dv = new DataView(t);
       Data.CalcUdio(dv, "IZNOS", 200, "UDIO");
       Data.CalcIndex(dv, "UDIO", "IZNOS", "INDEKS");

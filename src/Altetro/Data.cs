@@ -185,7 +185,7 @@ namespace Altetro
       if (Filter != "")
         Filter += " AND ";
       string sCmnd = "SELECT RB, DATUM FROM " + Tabla + " WHERE " + Filter + "DATUM BETWEEN '" + User.PrviPrvi.TrimEnd('.') + "' AND '" + User.KrajGodine.TrimEnd('.') + "' ORDER BY RB";
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       conn.Open();
       FbDataReader R = new FbCommand(sCmnd, conn).ExecuteReader();
       int rb = 1;
@@ -214,7 +214,7 @@ namespace Altetro
     {
       Box.Items.Clear();
       string sCmnd = "SELECT DISTINCT DATUM FROM " + Tabla + " ORDER BY DATUM DESC";
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmnd = new FbCommand(sCmnd, conn);
       conn.Open();
       FbDataReader R = Cmnd.ExecuteReader();
@@ -240,7 +240,7 @@ namespace Altetro
     public static void FillComboBox(ref ComboBox Box, string StartItem, string Cmnd)
     {
       Box.Items.Clear();
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmd = new FbCommand(Cmnd, conn);
       conn.Open();
       FbDataReader R = Cmd.ExecuteReader();
@@ -260,7 +260,7 @@ namespace Altetro
     public static void FillComboFindBox(ref ComboFindItem Box, string StartItem, string Cmnd)
     {
       Box.Items.Clear();
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmd = new FbCommand(Cmnd, conn);
       conn.Open();
       FbDataReader R = Cmd.ExecuteReader();
@@ -311,7 +311,7 @@ namespace Altetro
       if (Filter != "")
         sCmnd = baseQuery + " WHERE " + Filter + " ORDER BY DATUM DESC";
 
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmnd = new FbCommand(sCmnd, conn);
       conn.Open();
       FbDataReader R = Cmnd.ExecuteReader();
@@ -397,7 +397,7 @@ namespace Altetro
     public static string ReadStringValue(string sqlCommand)
     {
       string result = "";
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmd = new FbCommand(sqlCommand, conn);
       conn.Open();
       FbDataReader R = Cmd.ExecuteReader();
@@ -416,7 +416,7 @@ namespace Altetro
     public static double ReadAsDouble(string sqlCommand)
     {
       double result = 0;
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmd = new FbCommand(sqlCommand, conn);
       conn.Open();
       FbDataReader R = Cmd.ExecuteReader();
@@ -452,7 +452,7 @@ namespace Altetro
     public static int ExecuteReader(string Cmnd)
     {
       int count=0;
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmd = new FbCommand(Cmnd, conn);
       conn.Open();
       FbDataReader R = Cmd.ExecuteReader(CommandBehavior.CloseConnection);
@@ -464,7 +464,7 @@ namespace Altetro
     }
     public static ArrayList ExecuteRowReader(string Cmnd)
     {
-      FbConnection conn = new MyConn().Conn;
+      using FbConnection conn = new MyConn().Conn;
       FbCommand Cmd = new FbCommand(Cmnd, conn);
       ArrayList rowCollection = new ArrayList();
       try
@@ -484,6 +484,7 @@ namespace Altetro
       }
       catch
       {
+        Javi.Poruka(2,"Neuspješna naredba "+ Cmnd + ".");
       }
       return rowCollection;
 
@@ -493,10 +494,10 @@ namespace Altetro
       foreach (DataRowView row in Qry)
       {
         foreach (DataColumn col in Qry.Table.Columns)
-          if (row[col.ColumnName].ToString() == "")
+          if (col.DataType == typeof(string) && row[col.ColumnName].ToString() == "")
             row[col.ColumnName] = "";
 
-        if (Convert.ToDouble(row[zeroField]) == 0)
+        if (row[zeroField].ToString() == "" || Convert.ToDouble(row[zeroField]) == 0)
           row.Delete();
       }
     }
