@@ -79,7 +79,9 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal(DialogResult.Yes, Answer(() => Javi.Sell("Brisati?"), f => Press(f, "DaButton")));
       Assert.Equal(DialogResult.No, Answer(() => Javi.Sell("Brisati?"), f => Press(f, "NeButton")));
       Answer(() => Javi.Poruka(1, "Greška"), f => Call(f, "OnKeyDown", new KeyEventArgs(Keys.Escape)));
-      Answer(() => Javi.Poruka(0, "Gotovo"), f => Call(f.Controls.Find("MessageLabel", true)[0], "OnClick", EventArgs.Empty));
+      Javi shown = null;
+      Answer(() => Javi.Poruka(0, "Gotovo"), f => Call((shown = f).Controls.Find("MessageLabel", true)[0], "OnClick", EventArgs.Empty));
+      Assert.True(shown.IsDisposed);
       Ui.Run(() =>
       {
         var j = new Javi { TextPoruke = "Neispravan OIB!\nDa li je ovako u redu?", Vrsta = 3 };
@@ -87,6 +89,8 @@ namespace DeleteDuplicateRow.Tests
         var label = j.Controls.Find("MessageLabel", true)[0];
         Assert.True(label.Height >= 2 * label.Font.Height, "both lines of the message show");
         Assert.NotNull(((PictureBox)j.Controls.Find("picASC", true)[0]).Image);
+        string dugi = new string('x', 150);   // wider than 800 pixels: a second line of its own, and the line break one more
+        Assert.Equal(new Javi { TextPoruke = dugi }.ClientSize.Height + 20, new Javi { TextPoruke = dugi + "\n" }.ClientSize.Height);
       });
     }
 
@@ -137,6 +141,7 @@ namespace DeleteDuplicateRow.Tests
       Assert.True(Udf.Valid11("12345678903", 11));
       Assert.False(Udf.Valid11("12345678904", 11));
       Assert.False(Udf.Valid11("1234567890", 11));
+      Assert.False(Udf.Valid11("12345A78903", 11));
       Assert.Equal("", Ui.Run(() => Assert.True(Udf.ValidZiro("1001005-1863000160"))));
       Assert.Contains("Greška u 2 dijela", Ui.Run(() => Assert.False(Udf.ValidZiro("1001006-1863000160"))));
       Assert.Contains("Greška u 3 dijela", Ui.Run(() => Assert.False(Udf.ValidZiro("1001005-1863000161"))));
@@ -149,6 +154,7 @@ namespace DeleteDuplicateRow.Tests
       Assert.Equal("HR1723600001101234565", Udf.IbanFromZiro("2360000-1101234565"));
       Assert.True(Udf.ValidIban("HR12 1001 0051 8630 0016 0"));
       Assert.False(Udf.ValidIban("HR1210010051863000161"));
+      Assert.False(Udf.ValidIban("HR12.1001.0051.8630.0016.0"));
       Assert.Contains("Nevaljan Iban!", Ui.Run(() => Assert.False(Udf.ValidIban("1210010051863000160"))));
     }
 
@@ -313,6 +319,9 @@ namespace DeleteDuplicateRow.Tests
         form.Show();
         num.Focus(); num.SelectAll();
         Type(num, ",5,-");
+        Assert.Equal("0,5", num.Text);
+        num.Select(0, 0);
+        Type(num, ",");
         Assert.Equal("0,5", num.Text);
         cijeli.Focus(); cijeli.SelectAll();
         Type(cijeli, "-4-2");

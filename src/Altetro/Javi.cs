@@ -131,26 +131,26 @@ namespace Altetro
 
 		public static DialogResult Poruka(string Poruka)
 		{
-			return new Javi(){
+			using (var javi = new Javi(){
 				TextPoruke = Poruka,
 					Vrsta = 0
-			}.ShowDialog();
+			}) return javi.ShowDialog();
 		}
 
 		public static DialogResult Poruka(int Vrsta, string Poruka)
 		{
-			return new Javi(){
+			using (var javi = new Javi(){
 				TextPoruke = Poruka,
 					Vrsta = Vrsta
-			}.ShowDialog();
+			}) return javi.ShowDialog();
 		}
 
 		public static DialogResult Sell(string Poruka)
 		{
-			return new Javi(){
+			using (var javi = new Javi(){
 				TextPoruke = Poruka,
 					Vrsta = 3
-			}.ShowDialog();
+			}) return javi.ShowDialog();
 		}
 
 		public string TextPoruke{
@@ -161,14 +161,16 @@ namespace Altetro
 				MessageLabel.Text = tekst;
 
 				var BMP = new Bitmap(1, 1);				
-				var pom = (int) Graphics.FromImage(BMP).MeasureString(MessageLabel.Text, MessageLabel.Font).Width + 30;
+				var G = Graphics.FromImage(BMP);
+				var pom = (int) G.MeasureString(MessageLabel.Text, MessageLabel.Font).Width + 30;
+				G.Dispose(); BMP.Dispose();
 				int sirina = 150;
 				int visina = 20; //10px gore dole
 				if (MessageLabel.Text.IndexOf("\n") > -1) visina += 20;
 				if (pom > 150){
 					if (pom > 800){
 						sirina = 800;
-						visina = 20 + (int) Math.Floor(pom / 800M) * 20;						
+						visina += (int) Math.Floor(pom / 800M) * 20;						
 					}
 					else{
 						sirina = pom;

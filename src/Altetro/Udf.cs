@@ -426,7 +426,7 @@ namespace Altetro
 // MODEL 11 OIB
     public static bool Valid11(string StrBroj, int Len)
     {
-      if (StrBroj.Length < Len) return false; // ne validiraj nepotpune OIB-ove
+      if (StrBroj.Length < Len || !Regex.IsMatch(StrBroj.Substring(0, Len), @"^[0-9]+\z")) return false; // ne validiraj nepotpune OIB-ove ni one sa slovima
       int i;
       int a = 10; 
       int z = Len - 1;
@@ -481,8 +481,8 @@ namespace Altetro
         int v;
         if (char.IsLetter(c)) 
           v = c - asciiShift;
-        else
-          v = int.Parse(c.ToString());
+        else if (!int.TryParse(c.ToString(), out v))
+          return false;
         sb.Append(v.ToString());
       }
       string ibanCheck = sb.ToString();
@@ -860,7 +860,7 @@ namespace Altetro
   string txt = this.Text;
   if (keyChar == 44) // decimal
   {
-    if (txt.IndexOf(",") == -1 || this.SelectionStart == 0) return; 
+    if (txt.Remove(this.SelectionStart, this.SelectionLength).IndexOf(",") == -1) return; 
   }
   if (keyChar == 45) // negative
   {
